@@ -22,12 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase
 	{
-		/// <summary>
-		/// This single static value is passed as the second argument to every
-		/// UserLevelValidityAttribute in this class. Changing it changes the user-level rule for
-		/// all of these menus at once, not for one menu.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel ;
 		//Generated Attributes for Offline ProcessParameters
 		private static DataObjectDecoratorAttributeBase[] Offline_ProcessParameters20_290801843_1451813333_1_Attrs(){
 			// Every Attrs method in this class returns a fresh array in the same order: menu

@@ -9,11 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase {
         
-        /// <summary>
-        /// Every page that carries a user-level rule reads this one field, so changing it changes
-        /// the level check on all of those pages together.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Totalizer 2 tabbed page. The resource key, GUID and default text name which resource

@@ -6,13 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase
 	{
-        /// <summary>
-        /// Every menu that carries a UserLevelValidityAttribute gets this same field as its second
-        /// argument. Any change to how it is set affects all of those menus at once. It is static
-        /// readonly, so it can only be assigned in a static initializer or static constructor of
-        /// this class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Initializers
 /// <summary>

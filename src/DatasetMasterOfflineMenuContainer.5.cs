@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase {
         
-        /// <summary>
-        /// Every menu in this class passes this one field to UserLevelValidityAttribute. Changing
-        /// it changes the user-level check for all of these pages together. Each page also passes 1
-        /// as the other argument.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Help pages pass the style as the string "HELPPAGE" rather than an EnumMenuStyle value.

@@ -6,16 +6,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System;
     using System.Reflection;
 	
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Interfaces.DataOjectInterfaces;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Interfaces.DataOjectInterfaces;
 	
-	using BasicDataTypes = CoDIA.BasicDataTypes.DataTypes;
+	using BasicDataTypes = global::CoDIA.BasicDataTypes.DataTypes;
 
 	#endregion
 	
@@ -26,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		#region Fields
 
-		/// <summary>
-		/// This is the parameter path that every user level check in this class reads. Keeping it
-		/// in one field means the sensor, electronics, configuration, process, diagnostic
-		/// configuration and event menus all switch visibility on the same parameter.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 		#endregion
 		

@@ -4,12 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
 {
-	/// <summary>
-	/// Every UserLevelValidityAttribute in this class passes this field together with level 1.
-	/// Settings pages and wizard start pages therefore share one user level source. Changing how it
-	/// is set affects the access check on all of them at once.
-	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel;
 	
 	/// <summary>
 	/// Attributes for the settings page of event class 442. Each call builds a new array, so

@@ -9,17 +9,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using Constraints = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using Rules = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using EDDrOfflineMenuContainerItemsInformation;
 
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Name of the parameter that every UserLevelValidityAttribute below checks against
-        /// UserLevel.Maintenance. It is shared by all tabs, pages and help areas here, so changing
-        /// it moves the user-level gate for the whole offline menu at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Root page that shows the device image. Its sections come from

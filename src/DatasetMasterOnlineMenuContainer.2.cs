@@ -26,13 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer :
 		global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase
     {
-		/// <summary>
-		/// Every page in this class passes this semicolon-separated list to its
-		/// UserLevelValidityAttribute, so editing one entry changes the user-level check for all
-		/// pages at once. Each entry is a menu path ending in either "/MenuList" or "/RootMenu".
-		/// Keep that form and the "; " separators when adding entries.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "Online_AdvancedMaintainance_HelpArea630234020_884342488_1/MenuList; Online_ZeroPointAdjustmentSelectionExpert_HelpArea717699604_1044188764_1/MenuList; ActivatePresetSensorCalibration_60211/RootMenu; WriteProtection_1050730255/RootMenu; UnitChange_342581655/RootMenu; UnitChange_349000202/RootMenu; ZeroAdjustmentConditionsAre_602720803_85029530/RootMenu";
 
         /// <summary>
         /// Recalibration menu page. It is the only page here with user level 3; the other pages use

@@ -12,11 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase
     {
         /// <summary>
-        /// Every UserLevelValidityAttribute in this class reads this field, so its value at the
-        /// moment an *_Attrs method runs is the one each menu receives.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Builds the decorators for the expert zero adjustment slot. It is the only menu here with
         /// user level 2. Every call allocates a new array, so callers may keep or change the result
         /// without affecting other callers.

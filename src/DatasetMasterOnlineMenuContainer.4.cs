@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Types.String;
 
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] Online_DiagnosticSettingsPage20_928374863_2025909997_1_Attrs() {
             // Each Attrs method builds a new array on every call, so a caller that changes the

@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every page below passes this field, together with the level 1, to its
-        /// UserLevelValidityAttribute, so changing it changes who can see every page in this file
-        /// at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This is the only page here whose item list is dynamic. Its items are built by the

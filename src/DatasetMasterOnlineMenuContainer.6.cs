@@ -1,28 +1,22 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using System;
 	using CoDIA;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Infrastructure;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Services;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.Exceptions;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ConditionalConstraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Infrastructure;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Services;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.Exceptions;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ConditionalConstraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
-		/// <summary>
-		/// Passed as the second argument of every UserLevelValidityAttribute in this part, so all
-		/// menus here check their user level against the same parameter. Changing it affects every
-		/// page, group and help page at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Each method builds a fresh attribute array on every call. The order here is constraint,

@@ -13,8 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The DatasetMasterOnlineMenuContainer type.</summary>
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>User level parameter used for the validity of the menus.</summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
     
         /// <summary>Edit display menu "Electronic module".</summary>
         private static DataObjectDecoratorAttributeBase[] Online_ModuleInfoMainboard_1961573077_1710443172_1_Attrs()

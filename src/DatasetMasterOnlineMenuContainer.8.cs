@@ -24,13 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Shared by every UserLevelValidityAttribute in this class. Because it is static readonly,
-		/// it can only be assigned in a static initializer or static constructor of this class, in
-		/// any of its partial files. Each _Attrs method reads its current value when it builds the
-		/// array, so it must be set before any of them runs.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Initializes the attributes of SwitchingSignal_Menu_Instance_2 menu.

@@ -28,12 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public partial class DatasetMasterOnlineMenuContainer : ExtensionFrameworkProtocolSpecificCDI.CDIOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every page that carries a user-level rule names this one parameter together with the
-		/// level 1, so changing it moves the visibility of all event pages and wizard start pages
-		/// at once. Help pages never reference it.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		// StringLiteral methodName="Online_374_Record_SPV_EventClassZPCorrection_1_Attrs"
 		private static FrameworkDataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_374_Record_SPV_EventClassZPCorrection_1_Attrs()

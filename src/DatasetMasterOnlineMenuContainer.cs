@@ -11,13 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
      public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
      {
-            /// <summary>
-            /// Passed as the second argument to every UserLevelValidityAttribute in this class, so
-            /// all menu entries compare their minimum level against the same source. It is static
-            /// readonly, so it can only be assigned by a static initializer or static constructor.
-            /// If it is never assigned, every entry receives null.
-            /// </summary>
-            private static readonly string _String_Parameters_LocalUserLevel;
 
             /// <summary>
             /// Each entry that has a HelpArea variant comes as a pair. The HELPPAGE entry and the

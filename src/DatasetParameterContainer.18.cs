@@ -14,32 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
-      /// <summary>
-      /// These lists are read when an _Attrs method runs, not when the class loads. They must be
-      /// assigned before any of those methods is called, or the enumerated-list attributes receive
-      /// null.
-      /// </summary>
-      public static EnumItemsList eventcategory_enum8_list;
-      public static EnumItemsList switchingsignallogic_enum8_list;
-      public static EnumItemsList switchingsignaloutputfunction_enum8_list;
-      public static EnumItemsList switchingsignalselector_enum16_list;
-      public static EnumItemsList devicestates_list;
 
-      /// <summary>
-      /// The dependency attributes below refer to these fields by name in plain strings. Renaming a
-      /// field without editing those strings leaves the dependency pointing at nothing, and the
-      /// compiler will not notice.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-      public EDDEnumerated16DataObject SWSIG_SwitchingSignalInputSelector_1;
 
-      /// <summary>
-      /// Each setpoint depends on all three unit fields, so a change to any of them re-runs that
-      /// setpoint's dependency class. The hysteresis entries list only density and mass flow.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_Temperature_1;
-      public EDDEnumerated16DataObject SU_MassFlow_1;
-      public EDDEnumerated16DataObject SU_Density_1;
 
 
       /// <summary>

@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SWSIG_SecondaryHysteresis_4_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[10]
+			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(303, 19, 3),
 				new ConstantHelpLinkAttribute(""),

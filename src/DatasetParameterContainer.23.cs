@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EnumValidationLists;
     using global::CoDIA.Extension.EDDDataTypes.List;
-    using global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList;
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
     using global::CoDIA.Extension.EDDDataTypes.Scalar;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

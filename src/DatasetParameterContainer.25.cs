@@ -14,7 +14,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Services;
-using DataDictionaryEnumerations;
 using ContainerDesignerIDs = CoDIA.Services.ContainerDesignerIDs;
 using DataObjectContainerBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
 using EDDStructureTypeAttribute = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStructureTypeAttribute;

@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     /* ParameterRef declarations of used variables */
 
-    static readonly string  _String_Parameters_LocalUserLevel;
 
     /// <summary>
     /// Returns the attribute set for the offline "Process parameters" menu. Every Attrs method here

@@ -33,12 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase 
     {
-		/// <summary>
-		/// Every page in this file shares this one static field as the user-level parameter
-		/// reference. It is always paired with the level value 1, so changing it changes the access
-		/// check for all pages together.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 			/// <summary>
 			/// Every page descriptor below returns a fresh array on each call, so callers can

@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetSessionOfflineMenuContainer: CDIOfflineSessionBase
 	{
-		/// <summary>
-		/// User-level parameter name shared by every UserLevelValidityAttribute in this class. Each
-		/// menu that carries that attribute passes level 1 together with this value. Changing it
-		/// affects the visibility of all those menus at once, not just one of them.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		# region Methods
 

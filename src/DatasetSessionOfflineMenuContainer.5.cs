@@ -25,13 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {
-        /// <summary>
-        /// Every attribute factory in this file passes this one static field to
-        /// UserLevelValidityAttribute together with the level 1. All of these menus and help pages
-        /// therefore share the same user level source, and changing the field changes access for
-        /// every one of them.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// The help-area factories set their style with the string "HELPPAGE". Menu pages instead

@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {
         /// <summary>
-        /// Shared user-level key passed to every UserLevelValidityAttribute below together with the
-        /// level 1. Changing it changes the validity check of every menu in this container at once.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Help-page twin of the menu at line 25. It uses the same resource key, GUID and fallback
         /// text, so both show the same label. Its style is passed as the string "HELPPAGE" rather
         /// than an EnumMenuStyle value.

@@ -1,4 +1,3 @@
-using ZenbeFen.CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.BaseObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -20,12 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
 	{
-		/// <summary>
-		/// Every visible menu here passes this field as the second argument of
-		/// UserLevelValidityAttribute, each time paired with level 1, so one value governs the
-		/// visibility of all of them.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Builds the decorators for the "frequency output saturated" event dialog. The value-list

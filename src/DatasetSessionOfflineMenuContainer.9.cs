@@ -8,24 +8,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.Runtime.CompilerServices;    
     using System.Security.Permissions;
     
-    using System.Windows.Forms;
     
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EDDApplicationSpecific;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ApplicationFrameworkElements;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDApplicationSpecific;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ApplicationFrameworkElements;
 
     
-    using ErrorDescriptionList = System.Collections.Generic.List<CoDIA.Extension.Interfaces.DataInterfaces.IErrorDescription>;
-    using FlagDescriptionList = System.Collections.Generic.List<CoDIA.Extension.Interfaces.DataInterfaces.IFlagDescription>;
-    using EnumBitDescriptionList = System.Collections.Generic.List<CoDIA.Extension.Interfaces.DataInterfaces.IEnumBitDescription>;
-    using TransactionAttributesList = System.Collections.Generic.List<CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.TransactionAttributes>;
-    using EDDDataObjectList = System.Collections.Generic.List<CoDIA.Extension.Interfaces.DataInterfaces.IEDDDataObject>;
-    using FileManagerEDDDataObjectList = System.Collections.Generic.List<CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject>;
+    using ErrorDescriptionList = System.Collections.Generic.List<global::CoDIA.Extension.Interfaces.DataInterfaces.IErrorDescription>;
+    using FlagDescriptionList = System.Collections.Generic.List<global::CoDIA.Extension.Interfaces.DataInterfaces.IFlagDescription>;
+    using EnumBitDescriptionList = System.Collections.Generic.List<global::CoDIA.Extension.Interfaces.DataInterfaces.IEnumBitDescription>;
+    using TransactionAttributesList = System.Collections.Generic.List<global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.TransactionAttributes>;
+    using EDDDataObjectList = System.Collections.Generic.List<global::CoDIA.Extension.Interfaces.DataInterfaces.IEDDDataObject>;
+    using FileManagerEDDDataObjectList = System.Collections.Generic.List<global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject>;
 
     #region Offline
 

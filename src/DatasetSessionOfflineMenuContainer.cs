@@ -15,11 +15,9 @@ public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase 
 
   /// <summary>
   /// Key passed to every UserLevelValidityAttribute in this class, so all pages that carry a user
-  /// level are checked against the same local user-level parameter. The prefix must match this
-  /// class's full name; renaming the class or namespace without updating the string leaves every
-  /// page bound to a parameter path that no longer lines up.
+  /// level are checked against the same local user-level parameter, Parameters.LocalUserLevel.
   /// </summary>
-  static readonly string _String_Parameters_LocalUserLevel = "ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer-_VALIDITY.Parameters.STD_LocalUserLevel";
+  static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
   
   #endregion SessionScope vars
   

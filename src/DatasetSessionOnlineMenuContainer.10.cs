@@ -5,13 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// help-page builder with four. Each builder returns a new array on every call, so callers
     /// never share an instance.
     /// </summary>
-    public class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase {
-        /// <summary>
-        /// Every event page and wizard start page passes this field as the second argument of its
-        /// user-level validity attribute. This class never assigns it, so its value comes only from
-        /// the static field's default.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
+    public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase {
         /// <summary>
         /// Builds the event page for event 374. The number leads the method name, the resource key
         /// and the default label text. Keep all three in step when renumbering.

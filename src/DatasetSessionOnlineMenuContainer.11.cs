@@ -16,7 +16,6 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.Framework;
 
-using ZenbeFen.Components.CoDIA.Framework;
 using ZenbeFen.Components.CoDIA.DeviceModel;
     
 namespace ZenbeFen.Components.CoDIA.DeviceModel

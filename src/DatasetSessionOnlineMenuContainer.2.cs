@@ -30,7 +30,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodsAndActions.Di
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using CoDIA.Utils.StateMachine;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodsAndActions.DialogAndMethodModeling.DialogModeling;
-using ZenbeFen.Components.CoDIA.Frameworks.PV;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -5,7 +5,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.BaseModules;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using ZenbeFen.Components.CoDIA.Support;
 using DeviceModelResources = ZenbeFen.Components.CoDIA.DeviceModel.Properties.Resources;
 using CoDIA.Infrastructure.Localization;
 

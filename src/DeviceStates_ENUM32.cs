@@ -5,6 +5,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
     {
         /// <summary>
+        /// Enum item list generation method: one item per member of the list below, in order, with
+        /// the member name as its text.
+        /// </summary>
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        {
+            var items = new System.Collections.Generic.List<global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem>();
+            foreach (DeviceStates_ENUM32_List member in System.Enum.GetValues(typeof(DeviceStates_ENUM32_List)))
+            {
+                items.Add(new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(items.Count, (uint)member, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", member.ToString(), "", member.ToString(), "no description available")));
+            }
+            return new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(items);
+        }
+
+        /// <summary>
         /// Every code is a 32-bit pattern, and uint is required because every member carrying the
         /// top bit exceeds int.MaxValue. For example, 0x81000050 is 2164260944. The bit fields,
         /// read off the members below, are as follows. Bit 31 (0x80000000) is set on every "_come"

@@ -166,4 +166,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     //---------------------------------------------------------------------------//
     public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
   }
+
+  // Root container of the online tree, made the same way as the offline one; the host builds it on
+  // the active FDA port.
+  public class OnlineDeviceModelDataset : DatasetMasterOnlineMenuContainer    {
+    public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
+  }
 }

@@ -23,12 +23,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Builds a new array on every call, so callers can change what they get without affecting
         /// later calls.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Order matters. The parameter appears once before and once after the column break, so
             // both columns show the same parameter. The help area comes last, so it sits after the
             // second parameter.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassRangeFrequencyOut_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassRangeFrequencyOut_1"),
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Always returns exactly three text lines: a heading, the behaviour text and a separator
         /// line.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The array size must match the number of slots filled below. Otherwise an unfilled
             // slot stays null, or an extra assignment throws IndexOutOfRangeException.
@@ -61,17 +61,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // default-text argument is empty, so this line relies on the resource key to give any
             // text.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_442", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangeFrequencyOut_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangeFrequencyOut_1");
             // Both text lines share one id string across every diagnostic in this file. Only the
             // resource key changes per diagnostic number, so a new diagnostic needs a new key, not
             // a new id.
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo442_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangeFrequencyOut_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangeFrequencyOut_1");
             // Separator line reused under every help area. Its default text is a newline followed
             // by three asterisks, so it still draws a visible divider if the resource lookup gives
             // nothing.
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangeFrequencyOut_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangeFrequencyOut_1");
 
             // Every line is tied to its parameter by ParameterListItemPattern plus the parameter
             // name. Renaming the parameter means changing all three lines and the record page
@@ -91,11 +91,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Same parameter in both columns, with the help area last. The help-area name below
             // must match its class name exactly.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassRangePulseOut_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassRangePulseOut_1"),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_443_Record_SPV_EventClassRangePulseOut_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Three slots, one for each assignment below.
             MenuListItem[] menuListItem = new MenuListItem[3];
@@ -121,11 +121,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // AssignLevelOfEventNoX keys. Keep it exactly as it stands in the resource file,
             // because the key is matched as a string.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_443 ", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangePulseOut_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangePulseOut_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo443_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangePulseOut_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangePulseOut_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangePulseOut_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassRangePulseOut_1");
 
             return menuListItem;
         }
@@ -143,10 +143,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Both columns show SPV_EventClassFluidTempHigh_1, followed by its help area.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassFluidTempHigh_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassFluidTempHigh_1"),
@@ -163,18 +163,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_834_Record_SPV_EventClassFluidTempHigh_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] menuListItem = new MenuListItem[3];
 
             // Only the 834 in the two resource keys and the parameter name differ from the other
             // help areas.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_834", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempHigh_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempHigh_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo834_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempHigh_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempHigh_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempHigh_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempHigh_1");
 
             return menuListItem;
         }
@@ -191,11 +191,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Same layout as the other record pages. The help-area name must equal the next class
             // name.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassFluidTempLow_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassFluidTempLow_1"),
@@ -212,18 +212,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_835_Record_SPV_EventClassFluidTempLow_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] menuListItem = new MenuListItem[3];
 
             // All three lines point at SPV_EventClassFluidTempLow_1. Leaving one on the
             // high-temperature parameter would attach that text to the wrong field.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_835", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempLow_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempLow_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo835_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempLow_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempLow_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempLow_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidTempLow_1");
 
             return menuListItem;
         }
@@ -243,10 +243,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The parameter is shown in both columns, followed by its help area.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassFlowMonitoring_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassFlowMonitoring_1"),
@@ -263,18 +263,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_842_Record_SPV_EventClassFlowMonitoring_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] menuListItem = new MenuListItem[3];
 
             // The resource keys carry the diagnostic number 842, which must match the record page
             // number.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_842", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFlowMonitoring_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFlowMonitoring_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo842_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFlowMonitoring_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFlowMonitoring_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFlowMonitoring_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFlowMonitoring_1");
 
             return menuListItem;
         }
@@ -293,10 +293,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The two parameter entries and the help-area link follow the shared layout.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassDensityMonitoring_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassDensityMonitoring_1"),
@@ -313,18 +313,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_862_Record_SPV_EventClassDensityMonitoring_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] menuListItem = new MenuListItem[3];
 
             // The heading, behaviour text and separator keep the fixed order used by every help
             // area.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_862", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassDensityMonitoring_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassDensityMonitoring_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo862_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassDensityMonitoring_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassDensityMonitoring_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassDensityMonitoring_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassDensityMonitoring_1");
 
             return menuListItem;
         }
@@ -343,10 +343,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The same parameter is shown in both columns, with the help area last.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassFluidInhomogeneous_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassFluidInhomogeneous_1"),
@@ -363,17 +363,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] menuListItem = new MenuListItem[3];
 
             // The keys use 912 to match the record number and parameter.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_912", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidInhomogeneous_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidInhomogeneous_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo912_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidInhomogeneous_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidInhomogeneous_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidInhomogeneous_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassFluidInhomogeneous_1");
 
             return menuListItem;
         }
@@ -393,10 +393,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The two-column layout with the help area last matches the other record pages.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassOscAmpLimit_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassOscAmpLimit_1"),
@@ -413,17 +413,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_913_Record_SPV_EventClassOscAmpLimit_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] menuListItem = new MenuListItem[3];
 
             // Only the number in the keys and the parameter name change from the shared pattern.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_913", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassOscAmpLimit_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassOscAmpLimit_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo913_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassOscAmpLimit_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassOscAmpLimit_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassOscAmpLimit_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassOscAmpLimit_1");
 
             return menuListItem;
         }
@@ -443,10 +443,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IEDDMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Both columns show SPV_EventClassMeasTubeDampTooHigh_1, then the help area.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
             new ParameterMenuListItem("SPV_EventClassMeasTubeDampTooHigh_1"),
             new ColumnbreakMenuListItem(),
             new ParameterMenuListItem("SPV_EventClassMeasTubeDampTooHigh_1"),
@@ -463,18 +463,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal class Offline_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] menuListItem = new MenuListItem[3];
 
             // Again, three lines, each bound to the same parameter through
             // ParameterListItemPattern.
             menuListItem[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_948", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassMeasTubeDampTooHigh_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassMeasTubeDampTooHigh_1");
             menuListItem[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo948_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassMeasTubeDampTooHigh_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassMeasTubeDampTooHigh_1");
             menuListItem[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassMeasTubeDampTooHigh_1");
+            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, ListItemConstants.ParameterListItemPattern + "SPV_EventClassMeasTubeDampTooHigh_1");
 
             return menuListItem;
         }

@@ -29,47 +29,47 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProcessVariableSimulation_Page_OH", "43527053-1219-2f77-0e01-04f0cdf9dc02", @"Use process variable simulation to test the device configuration and signal processing downstream. When simulation is activated, the simulated value is reported as the process value and processed throughout the system as configured.
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProcessVariableSimulation_Page_OH", "43527053-1219-2f77-0e01-04f0cdf9dc02", @"Use process variable simulation to test the device configuration and signal processing downstream. When simulation is activated, the simulated value is reported as the process value and processed throughout the system as configured.
 
 While simulation is in progress, a diagnostic message of the Function Check (C) category is displayed.", "Wizard help text"),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", @"WizardEmptyLine", "0e1d2f1c-fd2e-433f-42f6-fb0ff98fb6b2", " ", " "),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", @"WizardEmptyLine", "0e1d2f1c-fd2e-433f-42f6-fb0ff98fb6b2", " ", " "),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable", "b9c7ec02-f3ef-09f8-c670-24817871919d", @"Assign simulation process variable", "Wizard help text"),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable", "b9c7ec02-f3ef-09f8-c670-24817871919d", @"Assign simulation process variable", "Wizard help text"),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true, new string[] { @"Parameters.FLOW_SimulationSelector_1" }),
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable_New_OH", "aac6cba9-bb64-4b40-7a4a-29462e555f11", @"Select a process variable to activate the simulation.", "Wizard help text"),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable_New_OH", "aac6cba9-bb64-4b40-7a4a-29462e555f11", @"Select a process variable to activate the simulation.", "Wizard help text"),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true, new string[] { @"Parameters.FLOW_SimulationSelector_1" }),
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", @"Assign simulation process variableWizardEmptyLine", "", @"
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", @"Assign simulation process variableWizardEmptyLine", "", @"
 *    *    *", "Assign simulation process variableTest "),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true, new string[] { @"Parameters.FLOW_SimulationSelector_1" }),
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProcessValue", "665e7f86-9392-3223-f102-e20e05082a2f", @"Process value", "Wizard help text"),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProcessValue", "665e7f86-9392-3223-f102-e20e05082a2f", @"Process value", "Wizard help text"),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true, new string[] { @"Parameters.FLOW_SimulationValue_1" }),
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProcessValue_Simulation_Docu_OH", "2e4f8143-3779-6748-5127-1ac7aeec0309", @"Enter the process value to simulate.
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProcessValue_Simulation_Docu_OH", "2e4f8143-3779-6748-5127-1ac7aeec0309", @"Enter the process value to simulate.
 
 The unit is set in the ""System units"" menu.", "Wizard help text"),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true, new string[] { @"Parameters.FLOW_SimulationValue_1" }),
                 new StringMenuListItem
                     (0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", @"Process valueWizardEmptyLine", "", @"
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", @"Process valueWizardEmptyLine", "", @"
 *    *    *", "Process valueTest "),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true, new string[] { @"Parameters.FLOW_SimulationValue_1" }),
                 
             };

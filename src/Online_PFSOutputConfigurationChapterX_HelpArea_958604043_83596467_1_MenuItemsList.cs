@@ -1,23 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Drawing;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.Parameters;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using MenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
-    using EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ContentActionProvider;
-    using CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ValueUnitResolver;
-    using CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ConditionResolver;
-    using CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ArrayReferenceResultHandlers;
-    using CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.RecordEnumeratorProvider;
-    using CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.MenuItemsListProvider;
-    using CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.MenuItemsReferenceResolver;
-    using DeviceApplicationModules = CoDIA.Extension.Frameworks.DeviceApplicationModules;
-    using DataObjects = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.BasicDataTypes;
-    using DeviceApplicationModules.Clipboard;
-    using Animations = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Animations;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.Parameters;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using MenuListItem = global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
+    using global::CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ContentActionProvider;
+    using global::CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ValueUnitResolver;
+    using global::CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ConditionResolver;
+    using global::CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.ArrayReferenceResultHandlers;
+    using global::CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.RecordEnumeratorProvider;
+    using global::CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.MenuItemsListProvider;
+    using global::CoDIA.Extension.EDDDataTypes.EDDImports.InternalImports.MenuItemsReferenceResolver;
+    using DeviceApplicationModules = global::CoDIA.Extension.Frameworks.DeviceApplicationModules;
+    using DataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.BasicDataTypes;
+    using Animations = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Animations;
 
     // This file implements the interface IEDDMenuItemsListProvider for the menu chapter X_HelpArea_958604043_83596467_1.
     internal class Online_PFSOutputConfigurationChapterX_HelpArea_958604043_83596467_1_MenuItemsList : DataObjects.IEDDMenuItemsListProvider

@@ -24,12 +24,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // assignment leaves a null slot, an extra one throws IndexOutOfRangeException.
             MenuListItem[] _list = new MenuListItem[3];
             // Assign flow direction check.
-            _list[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignFlowDirectionCheck", "9cdf8d91-6296-a488-5576-3d7e7751948f", "Assign flow direction check", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new String[] { "Parameters.PFS_DirectionCheckSelector_1" });
+            _list[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignFlowDirectionCheck", "9cdf8d91-6296-a488-5576-3d7e7751948f", "Assign flow direction check", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new String[] { "Parameters.PFS_DirectionCheckSelector_1" });
             // Select a process variable for flow direction monitoring.
-            _list[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignFlowDirectionCheck_OH", "2b55683e-7354-4d41-5d24-2e2f0d000408", "Select a process variable for flow direction monitoring.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] { "Parameters.PFS_DirectionCheckSelector_1" });
+            _list[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignFlowDirectionCheck_OH", "2b55683e-7354-4d41-5d24-2e2f0d000408", "Select a process variable for flow direction monitoring.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] { "Parameters.PFS_DirectionCheckSelector_1" });
             // 
             // *    *    *
-            _list[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign flow direction checkWizardEmptyLine", "", "\n*    *    *", "Assign flow direction checkTest "), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] { "Parameters.PFS_DirectionCheckSelector_1" });
+            _list[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign flow direction checkWizardEmptyLine", "", "\n*    *    *", "Assign flow direction checkTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] { "Parameters.PFS_DirectionCheckSelector_1" });
 
             // A new array is built on every call, so callers may change it without affecting later
             // calls.

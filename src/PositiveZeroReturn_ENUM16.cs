@@ -3,27 +3,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Using Directives
     using System;
 
-    using CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes;
     // Infrastructure
-    using CoDIA.Framework.Environment;
-    using CoDIA.Infrastructure.CustomExceptions;
-    using CoDIA.Infrastructure.Logging;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Framework.Environment;
+    using global::CoDIA.Infrastructure.CustomExceptions;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Infrastructure.Localization;
 
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Framework.Interfaces.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Framework.Interfaces.DeviceApplicationModules.DeviceApplicationModuleBuilder;
     // Model
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ComplexDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ComplexDataTypes;
     // Services
-    using CoDIA.Services;
-    using CoDIA.Extension.Services;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.Services;
     // Builder
-    using CoDIA.Extension.Builder.BaseModules;
-    using CoDIA.Extension.EDDDataTypes.Attributes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Builder.BaseModules;
+    using global::CoDIA.Extension.EDDDataTypes.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     #endregion
     
     /// <summary>

@@ -7,6 +7,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
     {
+        /// <summary>
+        /// Enum item list generation method: one item per member of the list below, in order, with
+        /// the member name as its text.
+        /// </summary>
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        {
+            var items = new System.Collections.Generic.List<global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem>();
+            foreach (RemedyInformation_ENUM32_List member in System.Enum.GetValues(typeof(RemedyInformation_ENUM32_List)))
+            {
+                items.Add(new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(items.Count, (uint)member, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", member.ToString(), "", member.ToString(), "no description available")));
+            }
+            return new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(items);
+        }
+
 
         /// <summary>
         /// Each member is a 32-bit code built from fields that never overlap. The top bit

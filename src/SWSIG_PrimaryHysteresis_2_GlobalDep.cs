@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       {
         case 32850:
           calcInfo.CheckArgument(TMP_PrimaryValueUnit);
-          CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem TMP_PrimaryValueUnitItem = TMP_PrimaryValueUnit.GetCurrentItem();
+          global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem TMP_PrimaryValueUnitItem = TMP_PrimaryValueUnit.GetCurrentItem();
           // A missing current item only logs an error; the old unit stays while the range is still
           // overwritten.
           if (TMP_PrimaryValueUnitItem != null)
@@ -46,21 +46,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           }
           else
           {
-            CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + TMP_PrimaryValueUnit.Tag);
+            global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + TMP_PrimaryValueUnit.Tag);
           }
           tmpThisAttributeObject.Min = 0f;
           tmpThisAttributeObject.Max = 1.4E+21f; 
           break;
         case 32961:
             calcInfo.CheckArgument(SensorUnit);
-            CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem _sensorunititem = SensorUnit.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem _sensorunititem = SensorUnit.GetCurrentItem();
           if (_sensorunititem != null)
           {
               tmpThisAttributeObject.Unit = _sensorunititem.Description;
           }
           else
           {
-            CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + SensorUnit.Tag);
+            global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + SensorUnit.Tag);
           }
             tmpThisAttributeObject.Min = -1.4E+21f;
             tmpThisAttributeObject.Max = 1.4E+21f; 
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(tmpThisAttributeObject, "Default");
 
 
-      CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_PrimaryHysteresis_2 start WriteProtection Dependency");
+      global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_PrimaryHysteresis_2 start WriteProtection Dependency");
       calcInfo.CheckArgument(tmpCondensedStatus);
       // Bit 512 set means the device is locked, so writing is blocked. When it is clear, the
       // online state alone decides.

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       }
     
 
-      CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_SecondaryMode_2 start WriteProtection Dependency");
+      global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_SecondaryMode_2 start WriteProtection Dependency");
       calcInfo.CheckArgument(tmpCondensedStatus);
       // Writable only when bit 512 (device locked) is clear and the parameter is online.
       if ((tmpCondensedStatus.Value & 512) != 512)

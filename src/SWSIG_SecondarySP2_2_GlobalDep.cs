@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       {
         case 32850:
           calcInfo.CheckArgument(TMP_PrimaryValueUnit);
-          CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem TMP_PrimaryValueUnitItem = TMP_PrimaryValueUnit.GetCurrentItem();
+          global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem TMP_PrimaryValueUnitItem = TMP_PrimaryValueUnit.GetCurrentItem();
           // When no item is current, the error is logged and the previous unit is kept, but the
           // range is still updated.
           if (TMP_PrimaryValueUnitItem != null)
@@ -47,35 +47,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           }
           else
           {
-            CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + TMP_PrimaryValueUnit.Tag);
+            global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + TMP_PrimaryValueUnit.Tag);
           }
           tmpThisAttributeObject.Min = 0f;
           tmpThisAttributeObject.Max = 1.4E+21f; 
           break;
         case 32961:
             calcInfo.CheckArgument(SensorUnit);
-            CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem _sensorunititem = SensorUnit.GetCurrentItem();
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem _sensorunititem = SensorUnit.GetCurrentItem();
           if (_sensorunititem != null)
           {
               tmpThisAttributeObject.Unit = _sensorunititem.Description;
           }
           else
           {
-            CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + SensorUnit.Tag);
+            global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + SensorUnit.Tag);
           }
             tmpThisAttributeObject.Min = -1.4E+21f;
             tmpThisAttributeObject.Max = 1.4E+21f; 
           break;
         case 33101:
         calcInfo.CheckArgument(SecondarySp2_2_clas23Str50_2);
-        CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem TMP_PrimVarClassEnumItem = SecondarySp2_2_clas23Str50_2.GetCurrentItem();
+        global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem TMP_PrimVarClassEnumItem = SecondarySp2_2_clas23Str50_2.GetCurrentItem();
           if (TMP_PrimVarClassEnumItem != null)
           {
             tmpThisAttributeObject.Unit = TMP_PrimVarClassEnumItem.Description;
           }
           else
           {
-            CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + SecondarySp2_2_clas23Str50_2.Tag);
+            global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + SecondarySp2_2_clas23Str50_2.Tag);
           }
          // The range depends on which unit is selected. For example, 1001 gives -273.15 to
          // 99726.85 and 1000 gives 0 to 100000, so both ranges span 100000. An unknown unit value
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(tmpThisAttributeObject, "Default");
 
 
-      CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_SecondarySP2_2 start WriteProtection Dependency");
+      global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_SecondarySP2_2 start WriteProtection Dependency");
       calcInfo.CheckArgument(tmpCondensedStatus);
       // Bit 512 of the status word means the device is locked. While it is set the parameter is
       // never writable; otherwise it is writable only when online.
