@@ -143,6 +143,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         {
             var model = new HostModel { Root = root, Host = host };
             host.IsOfflineDataset.Value = (byte)(host.Device == null ? 1 : 0);
+            var hostValues = new DataObjectContainerBase { Name = "host", Model = model };
+            foreach (var h in host.Objects) h.Container = hostValues;
             model.Walk(root, null, "$");
             if (model.IsOnline) foreach (var o in model.Objects) model.ReadFromDevice(o);
             model.CreateRules();
@@ -270,7 +272,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             var start = from ?? Root;
             if (path.StartsWith("$.")) { start = Root; path = path.Substring(2); }
             while (path.StartsWith("^.")) { start = start.Parent ?? start; path = path.Substring(2); }
-            return start.Find(path) ?? Root.Find(path);
+            return start.Find(path) ?? Root.Find(path) ?? Root.Find("Parameters." + path);
         }
 
         public DataObjectNode Find(string path) { return Resolve(Root, path); }
