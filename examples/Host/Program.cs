@@ -18,7 +18,7 @@ static class Program
   offline [NAME=VALUE ...] [show NAME ...]
   online [device:NAME=VALUE ...] [NAME=VALUE ...] [show NAME ...]
   menu offline|online [MENU] [depth=N] [level=N]
-  wizard offline|online [next|previous|abort ...]
+  wizard offline|online [next|previous|abort|NAME=VALUE ...]
   upload [device:NAME=VALUE ...] [show NAME ...]
   download [NAME=VALUE ...] [SerienNrParameter=Yes|No]
 NAME is a parameter of Parameters (for example SU_Temperature_1); VALUE a number or an enum label.
@@ -208,6 +208,13 @@ level=N sets the host's user level (default 2).";
         PrintWizard(wizard);
         foreach (var press in rest.Skip(1))
         {
+            if (press.Contains("="))
+            {
+                var (name, value) = Split(press);
+                string refused = wizard.Rule.WriteParameter(Find(model, name), value, EButtonType.Next);
+                Console.WriteLine(refused == null ? "write " + name + " = " + Find(model, name).ValueText : "refused: " + refused);
+                continue;
+            }
             var type = press == "next" ? EButtonType.Next : press == "previous" ? EButtonType.Previous : EButtonType.Abort;
             bool taken = wizard.Rule.Press(type);
             Console.WriteLine("press " + press + (taken ? "" : " (button disabled)"));

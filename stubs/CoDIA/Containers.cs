@@ -224,10 +224,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             {
                 foreach (var a in o.Attributes)
                 {
-                    if (a is DependencyAttribute d) AddRule(o, d.RuleType, d.Arguments, d.RuleArguments);
+                    if (a is DependencyAttribute d) AddRule(o, d.RuleType, d.Arguments);
                     else if (a is SequenceDependencyAttribute s)
                     {
-                        var rule = AddRule(o, s.RuleType, s.Arguments, null) as SequenceRule;
+                        var rule = AddRule(o, s.RuleType, s.Arguments) as SequenceRule;
                         if (rule != null && Wizards.TryGetValue(s.ContainerName, out var wizard)) wizard.Attach(rule, (EDDMenuDataObject)o);
                     }
                     else if (a is ConstraintAttribute c)
@@ -242,7 +242,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             }
         }
 
-        RuleBase AddRule(DataObjectNode o, Type type, string[] paths, object[] ruleArguments)
+        RuleBase AddRule(DataObjectNode o, Type type, string[] paths)
         {
             RuleBase rule;
             try { rule = (RuleBase)Activator.CreateInstance(type, true); }
@@ -250,7 +250,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             rule.DataObject = o;
             rule.Paths = paths ?? new string[0];
             rule._arguments = rule.Paths.Select(p => Resolve(o.Container, p)).ToArray();
-            rule.RuleArguments = ruleArguments;
             Rules.Add(rule);
             foreach (var arg in rule._arguments.Where(x => x != null)) Listen(arg, rule);
             if (rule is FarValueDependency) Listen(o, rule);

@@ -56,7 +56,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         {
             get { return _attributes ?? (_attributes = (_provider == null ? null : _provider()) ?? new DataObjectDecoratorAttributeBase[0]); }
         }
-        public T GetAttribute<T>() where T : DataObjectDecoratorAttributeBase { return Attributes.OfType<T>().FirstOrDefault(); }
 
         public LocalizedString Label { get; set; }
         public LocalizedString Help { get; set; }
@@ -122,7 +121,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             if (input is string s && typeof(T) != typeof(string))
             {
                 if (typeof(T) == typeof(float)) return float.Parse(s, CultureInfo.InvariantCulture);
-                if (typeof(T) == typeof(bool)) return bool.Parse(s);
                 if (typeof(T) == typeof(byte[])) return s.Split(',').Where(x => x.Length > 0).Select(byte.Parse).ToArray();
                 s = s.Trim();
                 ulong n = s.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? ulong.Parse(s.Substring(2), NumberStyles.HexNumber) : (ulong)long.Parse(s, CultureInfo.InvariantCulture);

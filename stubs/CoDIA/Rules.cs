@@ -19,9 +19,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public Type RuleType { get; }
         public string[] Arguments { get; }
-        public object[] RuleArguments { get; }
         public DependencyAttribute(Type ruleType, params string[] arguments) { RuleType = ruleType; Arguments = arguments ?? new string[0]; }
-        public DependencyAttribute(Type ruleType, Enum option, params string[] arguments) : this(ruleType, arguments) { RuleArguments = new object[] { option }; }
+        public DependencyAttribute(Type ruleType, Enum option, params string[] arguments) : this(ruleType, arguments) { }
     }
 
     /// <summary>Names a constraint rule and its parameters (for example a tolerance).</summary>
@@ -95,7 +94,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public DataObjectNode DataObject { get; set; }
         public string[] Paths { get; set; }
-        public object[] RuleArguments { get; set; }
         protected internal DataObjectNode[] _arguments = new DataObjectNode[0];
         public DataObjectNode[] Arguments { get { return _arguments; } }
         /// <summary>Called by the model after the build and whenever an argument changes.</summary>
