@@ -8,6 +8,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using DeviceStandIn;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
@@ -62,7 +63,7 @@ level=N sets the host's user level (default 2).";
     static int Online(List<string> rest)
     {
         var device = SeededDevice(rest);
-        var port = new FDAPort();
+        var port = FdaPort();
         port.Activate(device);
         Console.WriteLine("FDA port active");
         var model = port.Open(new OnlineDeviceModelDataset());
@@ -149,9 +150,15 @@ level=N sets the host's user level (default 2).";
         return 0;
     }
 
+    /// <summary>The host finds the FDA port by its port definition.</summary>
+    static ExtendedCommunicationPortBase FdaPort()
+    {
+        return (ExtendedCommunicationPortBase)PortBase.Create(typeof(Dataset).Assembly, "PORT_FDA");
+    }
+
     static HostModel OpenOnline()
     {
-        var port = new FDAPort();
+        var port = FdaPort();
         port.Activate(new FlowMeter());
         return port.Open(new OnlineDeviceModelDataset());
     }
@@ -233,7 +240,7 @@ level=N sets the host's user level (default 2).";
     static int Upload(List<string> rest)
     {
         var device = SeededDevice(rest);
-        var port = new FDAPort();
+        var port = FdaPort();
         port.Activate(device);
         var online = port.Open(new OnlineDeviceModelDataset());
         var offline = new Dataset().Model;
@@ -253,7 +260,7 @@ level=N sets the host's user level (default 2).";
         for (int i = 0; i < restore.Items.Length; i++)
             Console.WriteLine("restore menu item " + restore.Items[i].Reference + (restore.Items[i].IsValid ? " offered" : " not offered"));
         var device = new FlowMeter();
-        var port = new FDAPort();
+        var port = FdaPort();
         port.Activate(device);
         var online = port.Open(new OnlineDeviceModelDataset());
         var moved = offline.DownloadTo(online);

@@ -106,6 +106,20 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
     public abstract class PortBase
     {
         public bool IsActive { get; protected set; }
+
+        /// <summary>The host finds a plug-in's port by the id in its PortDefinitionAttribute and creates it.</summary>
+        public static PortBase Create(System.Reflection.Assembly plugIn, string portId)
+        {
+            foreach (var type in plugIn.GetTypes())
+            {
+                var definition = (PortDefinitionAttribute)Attribute.GetCustomAttribute(type, typeof(PortDefinitionAttribute));
+                if (definition != null && definition.Id == portId) return (PortBase)Activator.CreateInstance(type);
+            }
+            throw new InvalidOperationException("no port " + portId);
+        }
+
+        public IEnumerable<ProvidedServiceAttribute> ProvidedServices { get { return (ProvidedServiceAttribute[])Attribute.GetCustomAttributes(GetType(), typeof(ProvidedServiceAttribute)); } }
+        public IEnumerable<RequiredServiceAttribute> RequiredServices { get { return (RequiredServiceAttribute[])Attribute.GetCustomAttributes(GetType(), typeof(RequiredServiceAttribute)); } }
         protected virtual void Initialize() { }
 
         /// <summary>Runs a sequence step by step until it reports Finished.</summary>
@@ -133,9 +147,12 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
         protected abstract void Sequence_ActivateOnlinePort(SequenceContext context);
         protected abstract void Sequence_DeactivateOnlinePort(SequenceContext context);
 
-        /// <summary>The host connects the required communication service, then activates the port.</summary>
+        /// <summary>The host connects the communication service the port requires, then activates the port.</summary>
         public void Activate(ITransactionManagementServer communication)
         {
+            bool required = false;
+            foreach (var service in RequiredServices) required |= service.Service.IsInstanceOfType(communication);
+            if (!required) throw new InvalidOperationException(GetType().Name + " requires no such service");
             _communication = communication;
             Initialize();
             RunSequence(Sequence_ActivateOnlinePort);

@@ -1,4 +1,5 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using DeviceStandIn;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
@@ -14,9 +15,9 @@ namespace DeviceModel.Tests
             return model;
         }
 
-        public static HostModel Online(FlowMeter device, out FDAPort port)
+        public static HostModel Online(FlowMeter device, out ExtendedCommunicationPortBase port)
         {
-            port = new FDAPort();
+            port = (ExtendedCommunicationPortBase)PortBase.Create(typeof(Dataset).Assembly, "PORT_FDA");
             port.Activate(device);
             return port.Open(new OnlineDeviceModelDataset());
         }

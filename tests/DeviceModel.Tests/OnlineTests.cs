@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -11,9 +14,13 @@ namespace DeviceModel.Tests
     public class OnlineTests
     {
         [Fact]
-        public void ActivationRunsItsSingleStepToFinished()
+        public void ThePortsAreFoundByTheirDefinitionAndActivationRunsItsSingleStepToFinished()
         {
-            var port = new FDAPort();
+            var shutdown = PortBase.Create(typeof(Dataset).Assembly, "PORT_PREVENTSHUTDOWN");
+            Assert.Equal(typeof(IFunctionExecutionServer), shutdown.ProvidedServices.Single().Server);
+            var port = (FDAPort)PortBase.Create(typeof(Dataset).Assembly, "PORT_FDA");
+            Assert.Equal(4, port.ProvidedServices.Count());
+            Assert.Throws<InvalidOperationException>(() => port.Activate(null));
             var context = new SequenceContext();
             port.ActivationStep(context);
             Assert.Equal(SequenceContext.SequenceExecutionState.Finished, context.ExecutionState);
