@@ -522,7 +522,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// MFT (dual mode) switch. It exists for Promass Q sensors only, so it is shown only while
+    /// MFT (dual mode) switch. It exists only for sensors with the C4W_PromassQ_1 flag set, so it is shown only while
     /// C4W_PromassQ_1 is Yes (33138); the write lock decides writability.
     /// </summary>
     public class C4W_DualModeActive_1_GlobalDep : AttributeDependency
@@ -625,7 +625,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// The Promass Q flag has no trigger parameters; the rule only reports its Handling attribute.
+    /// The C4W_PromassQ_1 flag has no trigger parameters; the rule only reports its Handling attribute.
     /// </summary>
     public class C4W_PromassQ_1_GlobalDep : AttributeDependency
     {

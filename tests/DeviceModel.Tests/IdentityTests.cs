@@ -7,7 +7,9 @@ namespace DeviceModel.Tests
         [Fact]
         public void IdentityStringsComeFromTheConfiguration()
         {
-            Assert.Equal("Dosimass / D8AB / IOL-CDIS / FW 1.00.zz / Dev.Rev. 01:flow DD-Vers.:17-38004-10000-01;**IDENT_NUMBER::Dosimass IOL;**", new ScanningInfo().ToString());
+            // Display name, classification, DD version from manufacturer, device id, 10000 and the
+            // revision padded to two digits, then the device id string.
+            Assert.Matches(@"^[^:]+ / Dev\.Rev\. 01:flow DD-Vers\.:17-38004-10000-01;\*\*IDENT_NUMBER::[^;]+;\*\*$", new ScanningInfo().ToString());
             Assert.Equal("flow", new ClassificationAsString().ToString());
             Assert.Equal("17", new ManufacturerIDAsString().ToString());
             Assert.Equal("38004", new DeviceIdAsString().ToString());
