@@ -303,6 +303,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public DynamicEDDMenuValueListAttribute(Type provider, params bool[] validity) : base(provider) { Validity = validity; }
         public DynamicEDDMenuValueListAttribute(Type provider, bool[] validity, bool[] printability) : base(provider) { Validity = validity; Printability = printability; }
         public DynamicEDDMenuValueListAttribute(string containerName, Type provider) : base(provider) { ContainerName = containerName; }
+        public override void Apply(DataObjectNode target)
+        {
+            base.Apply(target);
+            if (target is EDDMenuDataObject m) { m.InitialValidity = Validity; m.InitialPrintability = Printability; }
+        }
     }
 
     public class ConstantEDDMenuEntryRootAttribute : DataObjectDecoratorAttributeBase

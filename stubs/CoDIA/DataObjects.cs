@@ -311,6 +311,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public string Style { get; set; }
         public string Access { get; set; }
         public bool IsEntryRoot { get; set; }
+        /// <summary>The first validity and printability of each item, where the item-list attribute gives them.</summary>
+        public bool[] InitialValidity { get; set; }
+        public bool[] InitialPrintability { get; set; }
         public override object ObjectValue { get { return null; } set { } }
 
         public void LoadItems()
@@ -318,6 +321,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             if (ItemsProvider == null) return;
             var provider = (IEDDMenuItemsListProvider)Activator.CreateInstance(ItemsProvider, true);
             Items = (provider.GetList() ?? new MenuListItem[0]).Where(i => i != null).ToArray();
+            for (uint i = 0; i < Items.Length; i++)
+            {
+                if (InitialValidity != null && i < InitialValidity.Length) SetItemValidity(i, InitialValidity[i]);
+                if (InitialPrintability != null && i < InitialPrintability.Length) SetItemPrintability(i, InitialPrintability[i]);
+            }
         }
 
         public void SetItemValidity(uint index, bool valid) { if (index < Items.Length) Items[index].IsValid = valid; }

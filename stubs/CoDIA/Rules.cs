@@ -65,7 +65,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         readonly HostModel _model;
         readonly bool _stopOnMissing;
         public bool available = true;
-        public readonly List<string> ChangedAttributes = new List<string>();
 
         public CalcInfo(HostModel model, bool stopOnMissing) { _model = model; _stopOnMissing = stopOnMissing; }
 
@@ -81,7 +80,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             var o = dataObject as DataObjectNode;
             if (o == null) return;
-            ChangedAttributes.Add(o.Tag + "." + attribute);
             o.Changed(attribute);
         }
 
