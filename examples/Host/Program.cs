@@ -263,6 +263,7 @@ level=N sets the host's user level (default 2).";
         var port = FdaPort();
         port.Activate(device);
         var online = port.Open(new OnlineDeviceModelDataset());
+        online.Host.UserLevel.Value = offline.Host.UserLevel.Value;
         var moved = offline.DownloadTo(online);
         Console.WriteLine("downloaded " + moved.Count(l => !l.Contains(" refused: ")) + " of " + moved.Count + " parameters of the selected dataset");
         foreach (var line in moved) Console.WriteLine("  " + line);
