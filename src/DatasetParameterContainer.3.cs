@@ -258,8 +258,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Changing the time format refreshes Dev_CalTimeHour_1, whose range is dynamic. The hour
-    /// limits have to be reloaded after this one changes.
+    /// Changing the time format refreshes Dev_CalTimeHour_1, whose range is dynamic, and the hour
+    /// limits that bound it.
     /// </summary>
     static DataObjectDecoratorAttributeBase[] Dev_DateTimeFormat_1_Attrs()
     {
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new ConstantEDDEnumeratedListAttribute(datetimeformat_enum16_list),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new DependencyAttribute(typeof(Dev_DateTimeFormat_1_GlobalDep), new string[] { "STD_LockingState_1"}),
-        new RefreshParametersAttribute(new string[] { "Dev_CalTimeHour_1"}),
+        new RefreshParametersAttribute(new string[] { "Dev_CalTimeHour_1" , "Dev_CalHiLimitHours_1" , "Dev_CalLoLimitHours_1"}),
         new DatasetAffinityAttribute(1, DatasetParameterContainer._String_UpDownloadDatasetParameter),
         new ConstantLabelAttribute("DeviceModelResources", "TimeFormat", "a2e4f5cd-ee14-9f69-9a78-233f4b829775", "Time format", "DateTimeFormat"),
         new ConstantHelpAttribute("DeviceModelResources", "TimeFormat_TT", "cfdbd5f4-10ec-ccf1-9633-365173777e6b", "Select time format", "DateTimeFormat"),

@@ -56,6 +56,12 @@ namespace DeviceModel.Tests
             device.Seed(role.CdiAddress, (ushort)33064);
             Assert.Null(model.Write(model.P("STD_AccessCode_1"), 1234));
             Assert.Equal((ushort)33064, role.Value);
+
+            // A switch of the time format reads the hour limits again.
+            var hourLimit = model.P("Dev_CalHiLimitHours_1");
+            device.Seed(hourLimit.CdiAddress, (byte)12);
+            Assert.Null(model.Write(model.P("Dev_DateTimeFormat_1"), 3875));
+            Assert.Equal((byte)12, hourLimit.ObjectValue);
         }
 
         [Fact]
