@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     // Rules of the pulse/frequency/switch output (PFS) parameters. They use the conditions of the
-    // existing PFS rules and menu rules (DeviceModel.2.cs, DeviceModel_Code.cs):
+    // existing PFS rules and menu rules (MenuItemsListRules.cs, DeviceModel_Code.cs):
     //   output available      STD_FieldbusType_1 != 4
     //   operating mode        PFS_OperatingMode_1: 33004 off, 32935 pulse, 1329 automatic pulse,
     //                         33307 frequency, 33091 switch
