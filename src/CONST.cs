@@ -170,22 +170,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Off
-		StateMode_Off = (uint)33004u,
+		StateMode_Off = 33004u,
 						
 		///On
-		StateMode_On = (uint)33006u,
+		StateMode_On = 33006u,
 						
 		///Diagnostic behavior
-		StateMode_Message = (uint)180u,
+		StateMode_Message = 180u,
 						
 		///Limit
-		StateMode_LimitCheck = (uint)181u,
+		StateMode_LimitCheck = 181u,
 						
 		///Flow direction check
-		StateMode_DirectionCheck = (uint)182u,
+		StateMode_DirectionCheck = 182u,
 						
 		///Status
-		StateMode_StateValue = (uint)183u,
+		StateMode_StateValue = 183u,
 			
         }
 		#endregion enum data for StateMode	
@@ -244,10 +244,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Partially filled pipe detection
-		StateValueSelector_EPD = (uint)32896u,
+		StateValueSelector_EPD = 32896u,
 						
 		///Low flow cutoff
-		StateValueSelector_LFC = (uint)200u,
+		StateValueSelector_LFC = 200u,
 			
         }
 		#endregion enum data for StateValueSelector	
@@ -320,10 +320,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///High active
-		SwitchingSignalLogic_HighActive = (uint)0u,
+		SwitchingSignalLogic_HighActive = 0u,
 						
 		///Low active
-		SwitchingSignalLogic_LowActive = (uint)1u,
+		SwitchingSignalLogic_LowActive = 1u,
 			
         }
 		#endregion enum data for SwitchingSignalLogic	
@@ -427,16 +427,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Deactivated
-		SwitchingSignalOutputFunction_OutDeactivated = (uint)0u,
+		SwitchingSignalOutputFunction_OutDeactivated = 0u,
 						
 		///Single point
-		SwitchingSignalOutputFunction_OutSinglePoint = (uint)1u,
+		SwitchingSignalOutputFunction_OutSinglePoint = 1u,
 						
 		///Window
-		SwitchingSignalOutputFunction_OutWindow = (uint)2u,
+		SwitchingSignalOutputFunction_OutWindow = 2u,
 						
 		///Two point
-		SwitchingSignalOutputFunction_OutTwoPoint = (uint)3u,
+		SwitchingSignalOutputFunction_OutTwoPoint = 3u,
 			
         }
 		#endregion enum data for SwitchingSignalOutputFunction	
@@ -516,16 +516,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Mass flow
-		SwitchingSignalSelector_MassFlow = (uint)32961u,
+		SwitchingSignalSelector_MassFlow = 32961u,
 						
 		///Density
-		SwitchingSignalSelector_Density = (uint)32850u,
+		SwitchingSignalSelector_Density = 32850u,
 						
 		///Temperature
-		SwitchingSignalSelector_Temperature = (uint)33101u,
+		SwitchingSignalSelector_Temperature = 33101u,
 						
 		///Totalizer 1
-		SwitchingSignalSelector_Totalizer1Val = (uint)33436u,
+		SwitchingSignalSelector_Totalizer1Val = 33436u,
 			
         }
 		#endregion enum data for SwitchingSignalSelector	
@@ -575,7 +575,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Extended HistoROM
-		SWOptionEnabledOverview_ExtendedHistoROMAndTrend = (uint)1u,
+		SWOptionEnabledOverview_ExtendedHistoROMAndTrend = 1u,
 			
         }
 		#endregion enum data for SWOptionEnabledOverview	
@@ -656,16 +656,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///°C
-		Temperature_Celsius = (uint)1001u,
+		Temperature_Celsius = 1001u,
 						
 		///°F
-		Temperature_Fahrenheit = (uint)1002u,
+		Temperature_Fahrenheit = 1002u,
 						
 		///K
-		Temperature_Kelvin = (uint)1000u,
+		Temperature_Kelvin = 1000u,
 						
 		///°R
-		Temperature_Rankine = (uint)1003u,
+		Temperature_Rankine = 1003u,
 			
         }
 		#endregion enum data for Temperature	
@@ -735,13 +735,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Off
-		TICInputSelector_Off = (uint)33004u,
+		TICInputSelector_Off = 33004u,
 						
 		///Volume flow
-		TICInputSelector_VolumeFlow = (uint)33122u,
+		TICInputSelector_VolumeFlow = 33122u,
 						
 		///Mass flow
-		TICInputSelector_MassFlow = (uint)32961u,
+		TICInputSelector_MassFlow = 32961u,
 			
         }
 		#endregion enum data for TICInputSelector	
@@ -861,19 +861,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Totalize
-		TotalizerControlMode_Totalize = (uint)33310u,
+		TotalizerControlMode_Totalize = 33310u,
 						
 		///Reset + hold
-		TotalizerControlMode_Reset = (uint)33046u,
+		TotalizerControlMode_Reset = 33046u,
 						
 		///Preset + hold
-		TotalizerControlMode_Preset = (uint)33308u,
+		TotalizerControlMode_Preset = 33308u,
 						
 		///Reset + totalize
-		TotalizerControlMode_ResetAndTotalize = (uint)198u,
+		TotalizerControlMode_ResetAndTotalize = 198u,
 						
 		///Hold
-		TotalizerControlMode_Hold = (uint)32928u,
+		TotalizerControlMode_Hold = 32928u,
 			
         }
 		#endregion enum data for TotalizerControlMode	
@@ -962,13 +962,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Hold
-		TotalizerFailSafeMode_FailHold = (uint)276u,
+		TotalizerFailSafeMode_FailHold = 276u,
 						
 		///Continue
-		TotalizerFailSafeMode_Run = (uint)33061u,
+		TotalizerFailSafeMode_Run = 33061u,
 						
 		///Last valid value + continue
-		TotalizerFailSafeMode_Memory = (uint)32970u,
+		TotalizerFailSafeMode_Memory = 32970u,
 			
         }
 		#endregion enum data for TotalizerFailSafeMode	
@@ -1056,13 +1056,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
 						
 		///Net
-		TotalizerMode_Balanced = (uint)33306u,
+		TotalizerMode_Balanced = 33306u,
 						
 		///Forward
-		TotalizerMode_PositiveOnly = (uint)33028u,
+		TotalizerMode_PositiveOnly = 33028u,
 						
 		///Reverse
-		TotalizerMode_NegativeOnly = (uint)32976u,
+		TotalizerMode_NegativeOnly = 32976u,
 			
         }
 		#endregion enum data for TotalizerMode	

@@ -51,7 +51,7 @@ new UserLevelValidityAttribute(1)
 new DeviceReadableWritableAttribute(true, false, false),
 new CommunicationConfigCDIReadWriteAttribute(35, 79, 0),
 new ConstantHelpLinkAttribute( ""),
-new ConstantU32DefaultAttribute((uint)0),
+new ConstantU32DefaultAttribute(0),
 new ConstantEDDEnumeratedListAttribute(devicestates_list),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "a0e4f3ca-0102-13bf-cfca-cea7cc995d67","Diagnostics 4", "no description available"),

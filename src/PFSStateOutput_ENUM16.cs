@@ -51,8 +51,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new EnumItemsList(new IEnumListItem[] 
             {
-                new EnumListItem(0, (uint)32988, new LocalizedString("DeviceModelResources", "Open", "c7d707cd-0c00-d5f9-f6f3-decb6d569b3e", "Open", "no description available"), new LocalizedString("DeviceModelResources", "CurrentSwitchStatusOpen_OH", "5818470e-2c20-f51a-1714-feebecbe21ca", "The switch output is not conductive.", "Enum help text")),
-                new EnumListItem(1, (uint)32834, new LocalizedString("DeviceModelResources", "Closed", "c7d707c1-080a-da00-0ce2-bcc9dcc901a2", "Closed", "no description available"), new LocalizedString("DeviceModelResources", "CurrentSwitchStatusClosed_OH", "47408c4e-984a-1b40-2c03-dce9fce921c2", "The switch output is conductive.", "Enum help text"))
+                new EnumListItem(0, 32988, new LocalizedString("DeviceModelResources", "Open", "c7d707cd-0c00-d5f9-f6f3-decb6d569b3e", "Open", "no description available"), new LocalizedString("DeviceModelResources", "CurrentSwitchStatusOpen_OH", "5818470e-2c20-f51a-1714-feebecbe21ca", "The switch output is not conductive.", "Enum help text")),
+                new EnumListItem(1, 32834, new LocalizedString("DeviceModelResources", "Closed", "c7d707c1-080a-da00-0ce2-bcc9dcc901a2", "Closed", "no description available"), new LocalizedString("DeviceModelResources", "CurrentSwitchStatusClosed_OH", "47408c4e-984a-1b40-2c03-dce9fce921c2", "The switch output is conductive.", "Enum help text"))
             });
         }
     }

@@ -48,8 +48,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new EnumItemsList(new IEnumListItem[] 
             {
-                new EnumListItem(0, (uint)33004, new LocalizedString("DeviceModelResources", "Off", "d2d905ec-fce9-d8f0-a582-564e8278966c", "Off", "no description available")),
-                new EnumListItem(1, (uint)33006, new LocalizedString("DeviceModelResources", "On", "d2d90de5-ec09-728a-a582-564e8278966c", "On", "no description available"), new LocalizedString("DeviceModelResources", "On_FlowOverride_Docu_OH", "f2f92d06-0d29-f1f2-2b0f-e68ec2b8b68c", "Activates flow override and the diagnostic message \"453 Flow override active\" is generated.\n\nValues reported:\nFlow variables: Zero\nOther process variables: As measured\nTotalizers: Stop totalizing\n", "Enum help text"))
+                new EnumListItem(0, 33004, new LocalizedString("DeviceModelResources", "Off", "d2d905ec-fce9-d8f0-a582-564e8278966c", "Off", "no description available")),
+                new EnumListItem(1, 33006, new LocalizedString("DeviceModelResources", "On", "d2d90de5-ec09-728a-a582-564e8278966c", "On", "no description available"), new LocalizedString("DeviceModelResources", "On_FlowOverride_Docu_OH", "f2f92d06-0d29-f1f2-2b0f-e68ec2b8b68c", "Activates flow override and the diagnostic message \"453 Flow override active\" is generated.\n\nValues reported:\nFlow variables: Zero\nOther process variables: As measured\nTotalizers: Stop totalizing\n", "Enum help text"))
             });
         }
     }

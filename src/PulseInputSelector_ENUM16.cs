@@ -49,9 +49,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new EnumItemsList(new IEnumListItem[] 
             {
-                new EnumListItem(0, (uint)33004, new LocalizedString("DeviceModelResources", "Off", "cbe3f5cc-f4f4-f300-8678-704e71779376", "Off", "no description available")),
-                new EnumListItem(1, (uint)32961, new LocalizedString("DeviceModelResources", "MassFlow", "3b59f0d9-09eb-f909-fdd7-bdafe4ead9e2", "Mass flow", "no description available")),
-                new EnumListItem(2, (uint)33122, new LocalizedString("DeviceModelResources", "VolumeFlow", "3950453f-7a8a-f2df-f2e7-e7adc7e600eb", "Volume flow", "no description available"))
+                new EnumListItem(0, 33004, new LocalizedString("DeviceModelResources", "Off", "cbe3f5cc-f4f4-f300-8678-704e71779376", "Off", "no description available")),
+                new EnumListItem(1, 32961, new LocalizedString("DeviceModelResources", "MassFlow", "3b59f0d9-09eb-f909-fdd7-bdafe4ead9e2", "Mass flow", "no description available")),
+                new EnumListItem(2, 33122, new LocalizedString("DeviceModelResources", "VolumeFlow", "3950453f-7a8a-f2df-f2e7-e7adc7e600eb", "Volume flow", "no description available"))
             });
         }
     }

@@ -47,9 +47,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new EnumItemsList(new IEnumListItem[] 
             {
-                new EnumListItem(0, (uint)33004, new LocalizedString("DeviceModelResources", "Off", "d1f3ded6-f602-dcf7-fa87-6d587c509368", "Off", "no description available")),
-                new EnumListItem(1, (uint)32836, new LocalizedString("DeviceModelResources", "FixedVal", "4a593736-6083-f600-04fc-e0c4f5afd9d1", "Fixed value", "no description available"), new LocalizedString("DeviceModelResources", "PulseOutputSimulationFixedVal_OH", "6a795756-80a3-7668-8989-710536eff9f1", "Pulses are emitted continuously with the pulse width specified in the \"Pulse width\" parameter.", "Enum help text")),
-                new EnumListItem(2, (uint)32839, new LocalizedString("DeviceModelResources", "DownCountingValue", "1563484e-7a7a-703d-5a60-482d26bf0bd6", "Down-counting value", "no description available"), new LocalizedString("DeviceModelResources", "PulseOutputSimulationDownCountingValue_OH", "a1f3888e-ba9a-905d-7a80-684d463f735c", "The number of pulses specified in the \"Pulse value @1\" parameter are emitted.", "Enum help text"))
+                new EnumListItem(0, 33004, new LocalizedString("DeviceModelResources", "Off", "d1f3ded6-f602-dcf7-fa87-6d587c509368", "Off", "no description available")),
+                new EnumListItem(1, 32836, new LocalizedString("DeviceModelResources", "FixedVal", "4a593736-6083-f600-04fc-e0c4f5afd9d1", "Fixed value", "no description available"), new LocalizedString("DeviceModelResources", "PulseOutputSimulationFixedVal_OH", "6a795756-80a3-7668-8989-710536eff9f1", "Pulses are emitted continuously with the pulse width specified in the \"Pulse width\" parameter.", "Enum help text")),
+                new EnumListItem(2, 32839, new LocalizedString("DeviceModelResources", "DownCountingValue", "1563484e-7a7a-703d-5a60-482d26bf0bd6", "Down-counting value", "no description available"), new LocalizedString("DeviceModelResources", "PulseOutputSimulationDownCountingValue_OH", "a1f3888e-ba9a-905d-7a80-684d463f735c", "The number of pulses specified in the \"Pulse value @1\" parameter are emitted.", "Enum help text"))
             });
         }
     }

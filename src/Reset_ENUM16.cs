@@ -50,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new EnumItemsList(new IEnumListItem[] 
             {
-                new EnumListItem(0, (uint)32823, new LocalizedString("DeviceModelResources", "Cancel", "df869e7c-6a96-8688-987f-632c6f718959", "Cancel", "no description available")),
-                new EnumListItem(1, (uint)198, new LocalizedString("DeviceModelResources", "ResetAndTotalize", "415c825c-3eec-f0fd-0dc8-b3bbc6c60ac9", "Reset + totalize", "Resets the totalizer and immediatly starts new totalization."))
+                new EnumListItem(0, 32823, new LocalizedString("DeviceModelResources", "Cancel", "df869e7c-6a96-8688-987f-632c6f718959", "Cancel", "no description available")),
+                new EnumListItem(1, 198, new LocalizedString("DeviceModelResources", "ResetAndTotalize", "415c825c-3eec-f0fd-0dc8-b3bbc6c60ac9", "Reset + totalize", "Resets the totalizer and immediatly starts new totalization."))
             });
         }
     }

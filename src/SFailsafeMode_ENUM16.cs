@@ -54,9 +54,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new EnumItemsList(new IEnumListItem[] 
             {
-                new EnumListItem(0, (uint)33004, new LocalizedString("DeviceModelResources", "ActualStatus", "37585e7a-5d10-f2e5-02b8-ccbcc4c7089d", "Actual status", "no description available"), new LocalizedString("DeviceModelResources", "ActualStatus_SwitchOutput_OH", "57787e9a-7d8f-5b6b-8e49-0dfc05e728bd", "The switch output continues to report the actual state of the switch output based on the function assigned (\"Switch output function\" parameter). The fault condition is ignored.", "Enum help text")),
-                new EnumListItem(1, (uint)32988, new LocalizedString("DeviceModelResources", "Open", "c4f2e501-ed0a-dcc1-13dc-d748617a9049", "Open", "no description available"), new LocalizedString("DeviceModelResources", "SwitchFailureModeOpen_OH", "05332621-0e2a-fce1-33fc-f7c7c9001dd9", "In the event of a device alarm, the switch output's transistor is set to \"non-conductive\".", "Enum help text")),
-                new EnumListItem(2, (uint)32834, new LocalizedString("DeviceModelResources", "Closed", "c4f2d9fc-f70f-e2d6-02ba-d5b7d4dff449", "Closed", "no description available"))
+                new EnumListItem(0, 33004, new LocalizedString("DeviceModelResources", "ActualStatus", "37585e7a-5d10-f2e5-02b8-ccbcc4c7089d", "Actual status", "no description available"), new LocalizedString("DeviceModelResources", "ActualStatus_SwitchOutput_OH", "57787e9a-7d8f-5b6b-8e49-0dfc05e728bd", "The switch output continues to report the actual state of the switch output based on the function assigned (\"Switch output function\" parameter). The fault condition is ignored.", "Enum help text")),
+                new EnumListItem(1, 32988, new LocalizedString("DeviceModelResources", "Open", "c4f2e501-ed0a-dcc1-13dc-d748617a9049", "Open", "no description available"), new LocalizedString("DeviceModelResources", "SwitchFailureModeOpen_OH", "05332621-0e2a-fce1-33fc-f7c7c9001dd9", "In the event of a device alarm, the switch output's transistor is set to \"non-conductive\".", "Enum help text")),
+                new EnumListItem(2, 32834, new LocalizedString("DeviceModelResources", "Closed", "c4f2d9fc-f70f-e2d6-02ba-d5b7d4dff449", "Closed", "no description available"))
             });
         }
     }

@@ -51,11 +51,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new EnumItemsList(new IEnumListItem[] 
             {
-                new EnumListItem(0, (uint)33004, new LocalizedString("DeviceModelResources", "Off", "cce5fce4-faed-edf9-8678-704e7177966a", "Off", "no description available")),
-                new EnumListItem(1, (uint)32961, new LocalizedString("DeviceModelResources", "MassFlow", "3c5bf7f1-0fe4-f303-fdd7-bdafe4eadcd6", "Mass flow", "no description available")),
-                new EnumListItem(2, (uint)33122, new LocalizedString("DeviceModelResources", "VolumeFlow", "3a524c57-8083-ecd9-f2e7-e7adc7e603df", "Volume flow", "no description available")),
-                new EnumListItem(3, (uint)32850, new LocalizedString("DeviceModelResources", "Density", "ccdafbec-0f08-fb0d-e5bc-d5bce4e00be3", "Density", "no description available")),
-                new EnumListItem(4, (uint)33101, new LocalizedString("DeviceModelResources", "Temperature", "3d506e4d-8079-6c5a-faed-e2b3d0cbfbd7", "Temperature", "no description available"))
+                new EnumListItem(0, 33004, new LocalizedString("DeviceModelResources", "Off", "cce5fce4-faed-edf9-8678-704e7177966a", "Off", "no description available")),
+                new EnumListItem(1, 32961, new LocalizedString("DeviceModelResources", "MassFlow", "3c5bf7f1-0fe4-f303-fdd7-bdafe4eadcd6", "Mass flow", "no description available")),
+                new EnumListItem(2, 33122, new LocalizedString("DeviceModelResources", "VolumeFlow", "3a524c57-8083-ecd9-f2e7-e7adc7e603df", "Volume flow", "no description available")),
+                new EnumListItem(3, 32850, new LocalizedString("DeviceModelResources", "Density", "ccdafbec-0f08-fb0d-e5bc-d5bce4e00be3", "Density", "no description available")),
+                new EnumListItem(4, 33101, new LocalizedString("DeviceModelResources", "Temperature", "3d506e4d-8079-6c5a-faed-e2b3d0cbfbd7", "Temperature", "no description available"))
             });
         }
     }
