@@ -24,16 +24,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDEnumerated16DataObject dataObject = DataObject as EDDEnumerated16DataObject;
-      EDDBitEnumerated16DataObject arg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+      EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
 
       Log.Debug(this, "Parameter: SU_VolumeFlow_1 start WriteProtection Dependency");
 
       // The argument is checked before its bits are read.
-      calcInfo.CheckArgument(arg0);
+      calcInfo.CheckArgument(lockArg);
 
       // Any set 0x0200 bit means write-protected; other bits are ignored, e.g. 0x0201 locks and
       // 0x0001 unlocks.
-      if ((arg0.Value & 0x0200) != 0x0200)
+      if ((lockArg.Value & 0x0200) != 0x0200)
       {
         dataObject.IsDeviceWritable = true;
       }

@@ -13,8 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal static class SWSIG_SetPointHelper
     {
         internal static void Calculate(AttributeDependency rule, CalcInfo calcInfo, EDDFloatDataObject target,
-            EDDEnumerated16DataObject arg0, EDDEnumerated16DataObject arg1, EDDBitEnumerated16DataObject arg2,
-            EDDEnumerated16DataObject arg3, EDDEnumerated16DataObject arg4, string parameterName, string kgKey)
+            EDDEnumerated16DataObject densityUnitArg, EDDEnumerated16DataObject massFlowUnitArg, EDDBitEnumerated16DataObject lockArg,
+            EDDEnumerated16DataObject inputSelectorArg, EDDEnumerated16DataObject temperatureUnitArg, string parameterName, string kgKey)
         {
             if (!calcInfo.IsParameterOnline(target))
             {
@@ -22,22 +22,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
             // Unit and range follow the process variable chosen by the input selector.
-            calcInfo.CheckArgument(arg3);
-            switch (arg3.Value)
+            calcInfo.CheckArgument(inputSelectorArg);
+            switch (inputSelectorArg.Value)
             {
                 case 32850:
-                    SetUnit(rule, calcInfo, target, arg0);
+                    SetUnit(rule, calcInfo, target, densityUnitArg);
                     target.Min = 0f;
                     target.Max = 1.4e+21f;
                     break;
                 case 32961:
-                    SetUnit(rule, calcInfo, target, arg1);
+                    SetUnit(rule, calcInfo, target, massFlowUnitArg);
                     target.Min = -1.4e+21f;
                     target.Max = 1.4e+21f;
                     break;
                 case 33101:
-                    SetUnit(rule, calcInfo, target, arg4);
-                    switch (arg4.Value)
+                    SetUnit(rule, calcInfo, target, temperatureUnitArg);
+                    switch (temperatureUnitArg.Value)
                     {
                         case 1001:
                             target.Min = -273.15f;
@@ -69,8 +69,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(target, "Default");
 
             Log.Debug(rule, "Parameter: " + parameterName + " start WriteProtection Dependency");
-            calcInfo.CheckArgument(arg2);
-            if ((arg2.Value & 0x0200) != 0x0200)
+            calcInfo.CheckArgument(lockArg);
+            if ((lockArg.Value & 0x0200) != 0x0200)
             {
                 // Writable only online; an offline dataset stays read-only.
                 target.IsDeviceWritable = calcInfo.IsParameterOnline(target);
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         /// <summary>Write protection of the logic/mode selectors, as SWSIG_PrimaryLogic_2_GlobalDep.</summary>
         internal static void WriteProtection(AttributeDependency rule, CalcInfo calcInfo, EDDEnumerated8DataObject target,
-            EDDBitEnumerated16DataObject arg0, string parameterName)
+            EDDBitEnumerated16DataObject lockArg, string parameterName)
         {
             if (!calcInfo.IsParameterOnline(target))
             {
@@ -107,8 +107,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
             Log.Debug(rule, "Parameter: " + parameterName + " start WriteProtection Dependency");
-            calcInfo.CheckArgument(arg0);
-            if ((arg0.Value & 0x0200) != 0x0200)
+            calcInfo.CheckArgument(lockArg);
+            if ((lockArg.Value & 0x0200) != 0x0200)
             {
                 target.IsDeviceWritable = calcInfo.IsParameterOnline(target);
             }
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var target = DataObject as EDDEnumerated8DataObject;
-            var arg0 = _arguments[0] as EDDBitEnumerated16DataObject;
-            SWSIG_SetPointHelper.WriteProtection(this, calcInfo, target, arg0, "SWSIG_PrimaryLogic_1");
+            var lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
+            SWSIG_SetPointHelper.WriteProtection(this, calcInfo, target, lockArg, "SWSIG_PrimaryLogic_1");
         }
     }
 
@@ -138,8 +138,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var target = DataObject as EDDEnumerated8DataObject;
-            var arg0 = _arguments[0] as EDDBitEnumerated16DataObject;
-            SWSIG_SetPointHelper.WriteProtection(this, calcInfo, target, arg0, "SWSIG_PrimaryMode_1");
+            var lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
+            SWSIG_SetPointHelper.WriteProtection(this, calcInfo, target, lockArg, "SWSIG_PrimaryMode_1");
         }
     }
 
@@ -149,12 +149,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var target = DataObject as EDDFloatDataObject;
-            var arg0 = _arguments[0] as EDDEnumerated16DataObject;
-            var arg1 = _arguments[1] as EDDEnumerated16DataObject;
-            var arg2 = _arguments[2] as EDDBitEnumerated16DataObject;
-            var arg3 = _arguments[3] as EDDEnumerated16DataObject;
-            var arg4 = _arguments[4] as EDDEnumerated16DataObject;
-            SWSIG_SetPointHelper.Calculate(this, calcInfo, target, arg0, arg1, arg2, arg3, arg4,
+            var densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+            var massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+            var lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+            var inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+            var temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
+            SWSIG_SetPointHelper.Calculate(this, calcInfo, target, densityUnitArg, massFlowUnitArg, lockArg, inputSelectorArg, temperatureUnitArg,
                 "SWSIG_PrimarySP1_4", "5483a474-7d51-854f-7357-41fae5172e29");
         }
     }
@@ -165,12 +165,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var target = DataObject as EDDFloatDataObject;
-            var arg0 = _arguments[0] as EDDEnumerated16DataObject;
-            var arg1 = _arguments[1] as EDDEnumerated16DataObject;
-            var arg2 = _arguments[2] as EDDBitEnumerated16DataObject;
-            var arg3 = _arguments[3] as EDDEnumerated16DataObject;
-            var arg4 = _arguments[4] as EDDEnumerated16DataObject;
-            SWSIG_SetPointHelper.Calculate(this, calcInfo, target, arg0, arg1, arg2, arg3, arg4,
+            var densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+            var massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+            var lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+            var inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+            var temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
+            SWSIG_SetPointHelper.Calculate(this, calcInfo, target, densityUnitArg, massFlowUnitArg, lockArg, inputSelectorArg, temperatureUnitArg,
                 "SWSIG_PrimarySP2_4", "5483a474-7d52-854f-7357-41fae5172e29");
         }
     }
@@ -181,12 +181,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var target = DataObject as EDDFloatDataObject;
-            var arg0 = _arguments[0] as EDDEnumerated16DataObject;
-            var arg1 = _arguments[1] as EDDEnumerated16DataObject;
-            var arg2 = _arguments[2] as EDDBitEnumerated16DataObject;
-            var arg3 = _arguments[3] as EDDEnumerated16DataObject;
-            var arg4 = _arguments[4] as EDDEnumerated16DataObject;
-            SWSIG_SetPointHelper.Calculate(this, calcInfo, target, arg0, arg1, arg2, arg3, arg4,
+            var densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+            var massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+            var lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+            var inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+            var temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
+            SWSIG_SetPointHelper.Calculate(this, calcInfo, target, densityUnitArg, massFlowUnitArg, lockArg, inputSelectorArg, temperatureUnitArg,
                 "SWSIG_SecondarySP1_1", "61758c93-a673-764c-731d-3966500a282b");
         }
     }

@@ -23,37 +23,37 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
-  /// Sets unit, range and writability of the primary hysteresis from the process variable (arg4)
-  /// and the unit selectors arg1 and arg2; arg3 is the write-lock bit field.
+  /// Sets unit, range and writability of the primary hysteresis from the process variable (inputSelectorArg)
+  /// and the unit selectors densityUnitArg and massFlowUnitArg; lockArg is the write-lock bit field.
   /// </summary>
   public class SWSIG_PrimaryHysteresis_4_GlobalDep : AttributeDependency
   {
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDFloatDataObject target = DataObject as EDDFloatDataObject;
-      EDDEnumerated16DataObject arg1 = _arguments[0] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject arg2 = _arguments[1] as EDDEnumerated16DataObject;
-      EDDBitEnumerated16DataObject arg3 = _arguments[2] as EDDBitEnumerated16DataObject;
-      EDDEnumerated16DataObject arg4 = _arguments[3] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+      EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+      EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
 
       // Pre-clears writability when offline; the write-lock block below always gives the final
       // value.
       if (!calcInfo.IsParameterOnline(target))
         target.IsDeviceWritable = false;
 
-      calcInfo.CheckArgument(arg4);
-      ushort value = arg4.Value;
+      calcInfo.CheckArgument(inputSelectorArg);
+      ushort value = inputSelectorArg.Value;
 
     // Values other than the four cases keep the previous Unit, Min and Max.
     switch(value){
       case 32850: { 
-        calcInfo.CheckArgument(arg1);
+        calcInfo.CheckArgument(densityUnitArg);
         // If the current item is null, only an error is logged and the unit stays as it was.
-        EnumListItem item = (EnumListItem)arg1.GetCurrentItem();
+        EnumListItem item = (EnumListItem)densityUnitArg.GetCurrentItem();
         if (item != null)
           target.Unit = item.Description;
         else
-          Log.Error(this, "Current item is null! DataObject: " + arg1.Tag);
+          Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
 
     
           target.Min = 0f; 
@@ -64,12 +64,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         break;
       }
       case 32961: { 
-        calcInfo.CheckArgument(arg2);
-        EnumListItem item = (EnumListItem)arg2.GetCurrentItem();
+        calcInfo.CheckArgument(massFlowUnitArg);
+        EnumListItem item = (EnumListItem)massFlowUnitArg.GetCurrentItem();
         if (item != null)
           target.Unit = item.Description;
         else
-          Log.Error(this, "Current item is null! DataObject: " + arg2.Tag);
+          Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
 
     
           target.Min = -1.4E+21f; 
@@ -112,12 +112,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     Log.Debug(this, "Parameter: SWSIG_PrimaryHysteresis_4 start WriteProtection Dependency");
     
     #line 137 ""
-    calcInfo.CheckArgument(arg3);
+    calcInfo.CheckArgument(lockArg);
     
     #line 138 ""
     // Bit 512 set means write-locked. Writing is allowed only with the bit clear and the parameter
     // online.
-    if ((arg3.Value & (int)512) != 512)
+    if ((lockArg.Value & (int)512) != 512)
     
     #line 139 ""
     {

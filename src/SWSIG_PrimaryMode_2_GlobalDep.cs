@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var target = DataObject as EDDEnumerated8DataObject;
-             var arg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+             var lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
 
              if (!calcInfo.IsParameterOnline(target))
             {
@@ -25,8 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
             Log.Debug(this, "Parameter: SWSIG_PrimaryMode_2" + " start WriteProtection Dependency" );
-            calcInfo.CheckArgument(arg0);
-            if ((arg0.Value & 0x0200) != 0x0200)
+            calcInfo.CheckArgument(lockArg);
+            if ((lockArg.Value & 0x0200) != 0x0200)
             {
                 if (!calcInfo.IsParameterOnline(target))
                 {

@@ -17,11 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var target = DataObject as EDDFloatDataObject;
-             var arg0 = _arguments[0] as EDDEnumerated16DataObject;
- var arg1 = _arguments[1] as EDDEnumerated16DataObject;
- var arg2 = _arguments[2] as EDDBitEnumerated16DataObject;
- var arg3 = _arguments[3] as EDDEnumerated16DataObject;
- var arg4 = _arguments[4] as EDDEnumerated16DataObject;
+             var densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+ var massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+ var lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+ var inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+ var temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
 
              if (!calcInfo.IsParameterOnline(target))
             {
@@ -29,50 +29,50 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
 
-            calcInfo.CheckArgument(arg3);
-            var switchParam = arg3.Value;
+            calcInfo.CheckArgument(inputSelectorArg);
+            var switchParam = inputSelectorArg.Value;
             switch (switchParam)
             {
             case 32850:
-                calcInfo.CheckArgument(arg0);
-                EnumListItem unitItem0 = arg0.GetCurrentItem();
+                calcInfo.CheckArgument(densityUnitArg);
+                EnumListItem unitItem0 = densityUnitArg.GetCurrentItem();
                 if (unitItem0 != null)
                 {
                     target.Unit = unitItem0.Description;
                 }
                 else
                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg0.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
                 }
                 target.Min = 0f;
                 target.Max = 1.4e+21f;
                 break;
             case 32961:
-                calcInfo.CheckArgument(arg1);
-                EnumListItem unitItem1 = arg1.GetCurrentItem();
+                calcInfo.CheckArgument(massFlowUnitArg);
+                EnumListItem unitItem1 = massFlowUnitArg.GetCurrentItem();
                 if (unitItem1 != null)
                 {
                     target.Unit = unitItem1.Description;
                 }
                 else
                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg1.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
                 }
                 target.Min = -1.4e+21f;
                 target.Max = 1.4e+21f;
                 break;
             case 33101:
-                calcInfo.CheckArgument(arg4);
-                EnumListItem unitItem4 = arg4.GetCurrentItem();
+                calcInfo.CheckArgument(temperatureUnitArg);
+                EnumListItem unitItem4 = temperatureUnitArg.GetCurrentItem();
                 if (unitItem4 != null)
                 {
                     target.Unit = unitItem4.Description;
                 }
                 else
                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg4.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + temperatureUnitArg.Tag);
                 }
-                switch (arg4.Value)
+                switch (temperatureUnitArg.Value)
                 {
                 case 1001:
                     target.Min = -273.15f;
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
             Log.Debug(this, "Parameter: SWSIG_PrimarySP1_1" + " start WriteProtection Dependency" );
-            calcInfo.CheckArgument(arg2);
-            if ((arg2.Value & 0x0200) != 0x0200)
+            calcInfo.CheckArgument(lockArg);
+            if ((lockArg.Value & 0x0200) != 0x0200)
             {
                 if (!calcInfo.IsParameterOnline(target))
                 {

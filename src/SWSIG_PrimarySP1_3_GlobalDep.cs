@@ -26,38 +26,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject dependentParameter = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject setPointModeArg = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject primaryMuModeArg = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject crModeArg = _arguments[2] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject pvuvUnitWGArg = _arguments[3] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject wTemperatureEngUnitArg = _arguments[4] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
             // Update online update status
             if (!(calcInfo.IsParameterOnline(dependentParameter)))
             {
                 dependentParameter.IsDeviceWritable = false;
             }
             // check if all attributes, to which this parameter depends, are existing within the device
-            calcInfo.CheckArgument(pvuvUnitWGArg);
-            ushort arg0 = pvuvUnitWGArg.Value;
-            switch(arg0)
+            calcInfo.CheckArgument(inputSelectorArg);
+            ushort inputSelectorValue = inputSelectorArg.Value;
+            switch(inputSelectorValue)
             {
                 case ((ushort)(32850)):
                     {
                         // check if all attributes, to which this parameter depends, are existing within the device
-                        calcInfo.CheckArgument(setPointModeArg);
+                        calcInfo.CheckArgument(densityUnitArg);
                         
                         // business rules start for Custom
                         // Calculation: ATTRIBUTE_RefList
                         
                         // Obtain the value of the enumeration and check if the value is valid.
-                        global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem item2Unit = setPointModeArg.GetCurrentItem();
+                        global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem item2Unit = densityUnitArg.GetCurrentItem();
                         if (item2Unit != null)
                         {
                             dependentParameter.Unit = item2Unit.Description;
                         }
                         else
                         {
-                            Log.Error(this, "Current item is null! DataObject: " + setPointModeArg.Tag);
+                            Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
                         }
                         {
                             dependentParameter.Min = (float)(0.0);
@@ -68,20 +68,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case ((ushort)(32961)):
                     {
                         // check if all attributes, to which this parameter depends, are existing within the device
-                        calcInfo.CheckArgument(primaryMuModeArg);
+                        calcInfo.CheckArgument(massFlowUnitArg);
                         
                         // business rules start for Custom
                         // Calculation: ATTRIBUTE_RefList
                         
                         // Obtain the value of the enumeration and check if the value is valid.
-                        global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem item3Unit = primaryMuModeArg.GetCurrentItem();
+                        global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem item3Unit = massFlowUnitArg.GetCurrentItem();
                         if (item3Unit != null)
                         {
                             dependentParameter.Unit = item3Unit.Description;
                         }
                         else
                         {
-                            Log.Error(this, "Current item is null! DataObject: " + primaryMuModeArg.Tag);
+                            Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
                         }
                         {
                             dependentParameter.Min = (float)(-1.4E+21);
@@ -92,22 +92,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case ((ushort)(33101)):
                     {
                         // check if all attributes, to which this parameter depends, are existing within the device
-                        calcInfo.CheckArgument(wTemperatureEngUnitArg);
+                        calcInfo.CheckArgument(temperatureUnitArg);
                         
                         // business rules start for Custom
                         // Calculation: ATTRIBUTE_RefList
                         
                         // Obtain the value of the enumeration and check if the value is valid.
-                        global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem item5Unit = wTemperatureEngUnitArg.GetCurrentItem();
+                        global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem item5Unit = temperatureUnitArg.GetCurrentItem();
                         if (item5Unit != null)
                         {
                             dependentParameter.Unit = item5Unit.Description;
                         }
                         else
                         {
-                            Log.Error(this, "Current item is null! DataObject: " + wTemperatureEngUnitArg.Tag);
+                            Log.Error(this, "Current item is null! DataObject: " + temperatureUnitArg.Tag);
                         }
-                        switch(wTemperatureEngUnitArg.Value)
+                        switch(temperatureUnitArg.Value)
                         {
                             case ((ushort)(1001)):
                                 {
@@ -153,8 +153,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dependentParameter, "Default");
             
             Log.Debug(this, "Parameter: SWSIG_PrimarySP1_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(crModeArg);
-            if ((crModeArg.Value & 512) != 512)
+            calcInfo.CheckArgument(lockArg);
+            if ((lockArg.Value & 512) != 512)
             {
                 if (!(calcInfo.IsParameterOnline(dependentParameter)))
                 {

@@ -22,14 +22,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
   /// Controls only whether this enumerated parameter can be written: online and with bit 512 of the
-  /// lock word (arg1) clear.
+  /// lock word (lockArg) clear.
   /// </summary>
   public class SWSIG_SecondaryLogic_4_GlobalDep : AttributeDependency
   {
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
-      EDDBitEnumerated16DataObject arg1 = _arguments[0] as EDDBitEnumerated16DataObject;
+      EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
 
       // Pre-clears writability when offline; the branch below sets the final value.
       if (!calcInfo.IsParameterOnline(target))
@@ -39,12 +39,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     Log.Debug(this, "Parameter: SWSIG_SecondaryLogic_4 start WriteProtection Dependency");
     
     #line 387 ""
-    calcInfo.CheckArgument(arg1);
+    calcInfo.CheckArgument(lockArg);
     
     #line 388 ""
     // Bit 512 is the write-lock flag; when it is set, the parameter stays read-only even if
     // online.
-    if ((arg1.Value & (int)512) != 512)
+    if ((lockArg.Value & (int)512) != 512)
     
     #line 389 ""
     {

@@ -22,14 +22,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
   /// Write-protection rule for this enumerated parameter: writable only when online and bit 512 of
-  /// arg1 is clear.
+  /// lockArg is clear.
   /// </summary>
   public class SWSIG_SecondaryMode_4_GlobalDep : AttributeDependency
   {
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
-      EDDBitEnumerated16DataObject arg1 = _arguments[0] as EDDBitEnumerated16DataObject;
+      EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
 
       // Pre-clears writability when offline; the branch below sets the final value.
       if (!calcInfo.IsParameterOnline(target))
@@ -39,11 +39,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     Log.Debug(this, "Parameter: SWSIG_SecondaryMode_4 start WriteProtection Dependency");
     
     #line 329 ""
-    calcInfo.CheckArgument(arg1);
+    calcInfo.CheckArgument(lockArg);
     
     #line 330 ""
     // Bit 512 set forces read-only whatever the online state.
-    if ((arg1.Value & (int)512) != 512)
+    if ((lockArg.Value & (int)512) != 512)
     
     #line 331 ""
     {

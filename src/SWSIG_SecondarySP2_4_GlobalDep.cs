@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
   /// Recomputes unit, value range and writability of an alarm setpoint float from the selected
-  /// process variable (arg4) and its unit selectors. Argument order is fixed by position in
-  /// _arguments: arg1, arg2 and arg5 are unit selectors, arg3 is the write-lock bit field.
+  /// process variable (inputSelectorArg) and its unit selectors. Argument order is fixed by position in
+  /// _arguments: densityUnitArg, massFlowUnitArg and temperatureUnitArg are unit selectors, lockArg is the write-lock bit field.
   /// </summary>
   public class SWSIG_SecondarySP2_4_GlobalDep : AttributeDependency
   {
@@ -34,32 +34,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // Each cast yields null if the framework binds a different data object type, and the later
       // member accesses would then throw.
       EDDFloatDataObject target = DataObject as EDDFloatDataObject;
-      EDDEnumerated16DataObject arg1 = _arguments[0] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject arg2 = _arguments[1] as EDDEnumerated16DataObject;
-      EDDBitEnumerated16DataObject arg3 = _arguments[2] as EDDBitEnumerated16DataObject;
-      EDDEnumerated16DataObject arg4 = _arguments[3] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject arg5 = _arguments[4] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+      EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+      EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
 
       // Pre-clears writability when offline; the write-lock block below sets the final value in
       // every path.
       if (!calcInfo.IsParameterOnline(target))
         target.IsDeviceWritable = false;
 
-      calcInfo.CheckArgument(arg4);
-      ushort value = arg4.Value;
+      calcInfo.CheckArgument(inputSelectorArg);
+      ushort value = inputSelectorArg.Value;
 
     // Only the four listed selections change unit and range. Any other value leaves the previous
     // Unit, Min and Max in place.
     switch(value){
       case 32850: { 
-        calcInfo.CheckArgument(arg1);
+        calcInfo.CheckArgument(densityUnitArg);
         // A null current item only logs an error, so the unit stays stale while the range is still
         // updated.
-        EnumListItem item = (EnumListItem)arg1.GetCurrentItem();
+        EnumListItem item = (EnumListItem)densityUnitArg.GetCurrentItem();
         if (item != null)
           target.Unit = item.Description;
         else
-          Log.Error(this, "Current item is null! DataObject: " + arg1.Tag);
+          Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
 
     
           target.Min = 0f; 
@@ -70,12 +70,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         break;
       }
       case 32961: { 
-        calcInfo.CheckArgument(arg2);
-        EnumListItem item = (EnumListItem)arg2.GetCurrentItem();
+        calcInfo.CheckArgument(massFlowUnitArg);
+        EnumListItem item = (EnumListItem)massFlowUnitArg.GetCurrentItem();
         if (item != null)
           target.Unit = item.Description;
         else
-          Log.Error(this, "Current item is null! DataObject: " + arg2.Tag);
+          Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
 
     
           // This selection allows negative values, unlike the first, which starts at zero.
@@ -87,17 +87,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         break;
       }
       case 33101: { 
-        calcInfo.CheckArgument(arg5);
-        EnumListItem item = (EnumListItem)arg5.GetCurrentItem();
+        calcInfo.CheckArgument(temperatureUnitArg);
+        EnumListItem item = (EnumListItem)temperatureUnitArg.GetCurrentItem();
         if (item != null)
           target.Unit = item.Description;
         else
-          Log.Error(this, "Current item is null! DataObject: " + arg5.Tag);
+          Log.Error(this, "Current item is null! DataObject: " + temperatureUnitArg.Tag);
 
     // The range follows the chosen unit so that the same physical span is kept. For example,
     // -273.15 and 99726.85 in one unit line up with 0 and 100000 in another, both spanning 100000.
     // An unlisted unit keeps the old range.
-    switch(arg5.Value){
+    switch(temperatureUnitArg.Value){
       case 1001: {
 
           target.Min = -273.15f; 
@@ -160,12 +160,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     Log.Debug(this, "Parameter: SWSIG_SecondarySP2_4 start WriteProtection Dependency");
     
     #line 255 ""
-    calcInfo.CheckArgument(arg3);
+    calcInfo.CheckArgument(lockArg);
     
     #line 256 ""
     // Bit 512 of the lock word is the write-lock flag. Writing is allowed only when the flag is
     // clear and the parameter is online.
-    if ((arg3.Value & (int)512) != 512)
+    if ((lockArg.Value & (int)512) != 512)
     
     #line 257 ""
     {
