@@ -54,9 +54,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public override void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button)
     {
-      EDDEnumerated8DataObject eddenumerated8DataObject = base._arguments[0] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject fieldbusTypeArg = base._arguments[0] as EDDEnumerated8DataObject;
       Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
-      base.calcInfo.CheckArgument(eddenumerated8DataObject);
+      base.calcInfo.CheckArgument(fieldbusTypeArg);
       // If the argument is not available, all three buttons are disabled and the current page is
       // not touched. No navigation can happen until the argument becomes available again.
       if (!base.calcInfo.available)
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Offline_Commissioning20_83596467_368205163_1");
         // Item 6 of this sequence menu is valid for every value except 4. It is recalculated on
         // each call, so a later change of the argument shows or hides the item again.
-        if (eddenumerated8DataObject.Value != 4)
+        if (fieldbusTypeArg.Value != 4)
         {
           base.SetItemValidity(6, true);
         }
@@ -389,18 +389,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDMenuDataObject eddmenuDataObject = DataObject as EDDMenuDataObject;
-      EDDEnumerated8DataObject eddenumerated8DataObject = _arguments[0] as EDDEnumerated8DataObject;
-      EDDEnumerated16DataObject eddenumerated16DataObject = _arguments[1] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject eddenumerated16DataObject2 = _arguments[2] as EDDEnumerated16DataObject;
+      EDDEnumerated8DataObject fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
+      EDDEnumerated16DataObject operatingModeArg = _arguments[1] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject stateModeArg = _arguments[2] as EDDEnumerated16DataObject;
       // The arguments are checked before any of them is read. The casts use 'as', so an argument
       // of the wrong type becomes null here.
-      calcInfo.CheckArgument(eddenumerated8DataObject);
-      calcInfo.CheckArgument(eddenumerated16DataObject);
-      calcInfo.CheckArgument(eddenumerated16DataObject2);
+      calcInfo.CheckArgument(fieldbusTypeArg);
+      calcInfo.CheckArgument(operatingModeArg);
+      calcInfo.CheckArgument(stateModeArg);
       Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Online_Application20_152192000_0_1");
       // Every item below also needs argument 0 to differ from 4. So a value of 4 hides all of
       // items 5 to 12, whatever the other arguments hold.
-      if (eddenumerated8DataObject.Value != 4)
+      if (fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(5, true);
         eddmenuDataObject.SetItemPrintability(5, true);
@@ -417,7 +417,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       Log.Debug(this, "Dependency:IsPFSOperatingModePulseOrPulseAuto started to change menu item visibility from Online_Application20_152192000_0_1");
       // Item 6 is shown when argument 1 is either 32935 or 1329. The other items each test a
       // single value of argument 1.
-      if ((eddenumerated16DataObject.Value == 32935 || eddenumerated16DataObject.Value == 1329) && eddenumerated8DataObject.Value != 4)
+      if ((operatingModeArg.Value == 32935 || operatingModeArg.Value == 1329) && fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(6, true);
         eddmenuDataObject.SetItemPrintability(6, true);
@@ -431,7 +431,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
       Log.Debug(this, "Dependency:IsPFSOperatingModeFrequency started to change menu item visibility from Online_Application20_152192000_0_1");
       // Item 7 and item 8 test different values of argument 1, so they are never shown together.
-      if (eddenumerated16DataObject.Value == 33307 && eddenumerated8DataObject.Value != 4)
+      if (operatingModeArg.Value == 33307 && fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(7, true);
         eddmenuDataObject.SetItemPrintability(7, true);
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // Items 8 to 12 share the condition that argument 1 equals 33091. Items 9 to 12 also need a
       // specific value of argument 2 from 180 to 183, so only one of them can be visible at a
       // time.
-      if (eddenumerated16DataObject.Value == 33091 && eddenumerated8DataObject.Value != 4)
+      if (operatingModeArg.Value == 33091 && fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(8, true);
         eddmenuDataObject.SetItemPrintability(8, true);
@@ -462,7 +462,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       Log.Debug(this, "Dependency:IsStateModeLimitCheck started to change menu item visibility from Online_Application20_152192000_0_1");
       // Item 9 needs argument 2 to be 181. For example, with argument 0 = 1, argument 1 = 33091
       // and argument 2 = 181, items 5, 8 and 9 are shown, and items 6, 7 and 10 to 12 are hidden.
-      if (eddenumerated16DataObject2.Value == 181 && eddenumerated16DataObject.Value == 33091 && eddenumerated8DataObject.Value != 4)
+      if (stateModeArg.Value == 181 && operatingModeArg.Value == 33091 && fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(9, true);
         eddmenuDataObject.SetItemPrintability(9, true);
@@ -475,7 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(eddmenuDataObject, "MenuItems");
       Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
       Log.Debug(this, "Dependency:IsStateModeMessage started to change menu item visibility from Online_Application20_152192000_0_1");
-      if (eddenumerated16DataObject2.Value == 180 && eddenumerated16DataObject.Value == 33091 && eddenumerated8DataObject.Value != 4)
+      if (stateModeArg.Value == 180 && operatingModeArg.Value == 33091 && fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(10, true);
         eddmenuDataObject.SetItemPrintability(10, true);
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(eddmenuDataObject, "MenuItems");
       Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
       Log.Debug(this, "Dependency:IsStateModeDirectionCheck started to change menu item visibility from Online_Application20_152192000_0_1");
-      if (eddenumerated16DataObject2.Value == 182 && eddenumerated16DataObject.Value == 33091 && eddenumerated8DataObject.Value != 4)
+      if (stateModeArg.Value == 182 && operatingModeArg.Value == 33091 && fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(11, true);
         eddmenuDataObject.SetItemPrintability(11, true);
@@ -501,7 +501,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(eddmenuDataObject, "MenuItems");
       Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
       Log.Debug(this, "Dependency:IsStateModeStateValue started to change menu item visibility from Online_Application20_152192000_0_1");
-      if (eddenumerated16DataObject2.Value == 183 && eddenumerated16DataObject.Value == 33091 && eddenumerated8DataObject.Value != 4)
+      if (stateModeArg.Value == 183 && operatingModeArg.Value == 33091 && fieldbusTypeArg.Value != 4)
       {
         eddmenuDataObject.SetItemValidity(12, true);
         eddmenuDataObject.SetItemPrintability(12, true);

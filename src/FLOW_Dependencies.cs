@@ -209,14 +209,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject selArg = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject flowMonitoringSelectorArg = _arguments[0] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[1] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: FLOW_FlowMonitoringSelector_1 not Off");
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(flowMonitoringSelectorArg);
 
-            if (selArg.Value != 33004)
+            if (flowMonitoringSelectorArg.Value != 33004)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -254,15 +254,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject selArg = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject flowMonitoringSelectorArg = _arguments[0] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject volumeFlowUnitArg = _arguments[3] as EDDEnumerated16DataObject;
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(flowMonitoringSelectorArg);
 
             // The limit is in the unit of the selected flow variable; Off (33004) leaves unit and range as they were.
-            switch (selArg.Value)
+            switch (flowMonitoringSelectorArg.Value)
             {
                 case 32961: // Mass flow
                 {
@@ -305,9 +305,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "IsVisible Dependency: FLOW_FlowMonitoringSelector_1 not Off");
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(flowMonitoringSelectorArg);
 
-            if (selArg.Value != 33004)
+            if (flowMonitoringSelectorArg.Value != 33004)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -430,13 +430,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
             EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject selArg = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject measVarMonitoringSelectorArg = _arguments[1] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(measVarMonitoringSelectorArg);
 
             // Density (32850) is the only monitored variable; Off (33004) leaves unit and range as they were.
-            switch (selArg.Value)
+            switch (measVarMonitoringSelectorArg.Value)
             {
                 case 32850: // Density
                 {
@@ -462,9 +462,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "IsVisible Dependency: FLOW_MeasVarMonitoringSelector_1 not Off");
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(measVarMonitoringSelectorArg);
 
-            if (selArg.Value != 33004)
+            if (measVarMonitoringSelectorArg.Value != 33004)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -502,14 +502,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject selArg = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject measVarMonitoringSelectorArg = _arguments[0] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[1] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: FLOW_MeasVarMonitoringSelector_1 not Off");
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(measVarMonitoringSelectorArg);
 
-            if (selArg.Value != 33004)
+            if (measVarMonitoringSelectorArg.Value != 33004)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -576,13 +576,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
             EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject selArg = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject measVarMonitoringSelectorArg = _arguments[1] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(measVarMonitoringSelectorArg);
 
             // Density (32850) is the only monitored variable; Off (33004) leaves unit and range as they were.
-            switch (selArg.Value)
+            switch (measVarMonitoringSelectorArg.Value)
             {
                 case 32850: // Density
                 {
@@ -608,9 +608,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "IsVisible Dependency: FLOW_MeasVarMonitoringSelector_1 not Off");
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(measVarMonitoringSelectorArg);
 
-            if (selArg.Value != 33004)
+            if (measVarMonitoringSelectorArg.Value != 33004)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -677,16 +677,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
             EDDEnumerated8DataObject fieldbusArg = _arguments[0] as EDDEnumerated8DataObject;
-            EDDEnumerated16DataObject selArg = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject flowMonitoringSelectorArg = _arguments[1] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: FLOW_FlowMonitoringSelector_1 not Off and IsPFSAvailable");
 
             calcInfo.CheckArgument(fieldbusArg);
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(flowMonitoringSelectorArg);
 
             // Fieldbus type 4 (Modbus) hides it, as in the other STD_FieldbusType_1 rules.
-            if (selArg.Value != 33004 && fieldbusArg.Value != 4)
+            if (flowMonitoringSelectorArg.Value != 33004 && fieldbusArg.Value != 4)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -724,14 +724,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject selArg = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject flowMonitoringSelectorArg = _arguments[0] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[1] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: FLOW_FlowMonitoringSelector_1 not Off");
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(flowMonitoringSelectorArg);
 
-            if (selArg.Value != 33004)
+            if (flowMonitoringSelectorArg.Value != 33004)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -799,15 +799,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
             EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject selArg = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject simulationSelectorArg = _arguments[2] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject lockArg = _arguments[3] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject volumeFlowUnitArg = _arguments[5] as EDDEnumerated16DataObject;
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(simulationSelectorArg);
 
             // Unit and range follow the simulated variable; Off (33004) leaves them as they were.
-            switch (selArg.Value)
+            switch (simulationSelectorArg.Value)
             {
                 case 32961: // Mass flow
                 {
@@ -902,9 +902,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "IsVisible Dependency: FLOW_SimulationSelector_1 not Off");
 
-            calcInfo.CheckArgument(selArg);
+            calcInfo.CheckArgument(simulationSelectorArg);
 
-            if (selArg.Value != 33004)
+            if (simulationSelectorArg.Value != 33004)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;

@@ -19,38 +19,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
 			// The _arguments order here is PFSAvailable, operating mode, state mode. The
 			// StateOutput classes below use the reverse order, so check the index against the
 			// dependency's argument list and not against another class.
-			EDDEnumerated8DataObject dh_2 = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
-			EDDEnumerated16DataObject dh_3 = _arguments[1] as EDDEnumerated16DataObject; // PFSOperatingMode
-			EDDEnumerated16DataObject dh_4 = _arguments[2] as EDDEnumerated16DataObject; // StateOutputStateMode
-			calcInfo.CheckArgument(dh_2);
-			calcInfo.CheckArgument(dh_3);
-			calcInfo.CheckArgument(dh_4);
+			EDDEnumerated8DataObject fieldbusType = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
+			EDDEnumerated16DataObject operatingMode = _arguments[1] as EDDEnumerated16DataObject; // PFSOperatingMode
+			EDDEnumerated16DataObject stateMode = _arguments[2] as EDDEnumerated16DataObject; // StateOutputStateMode
+			calcInfo.CheckArgument(fieldbusType);
+			calcInfo.CheckArgument(operatingMode);
+			calcInfo.CheckArgument(stateMode);
 
             Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Offline_Application20_152192000_0_1");
 
     		// A PFSAvailable value of 4 hides every item in this method. Each later condition
     		// repeats the "!= 4" test, so no item becomes valid while this one is invalid.
-    		if (((U8DataObject)dh_2).Value != 4)
+    		if (((U8DataObject)fieldbusType).Value != 4)
 			{
 				// The first argument is the item's position in the menu's item list. The comment
 				// beside it is the only link to the item's name, so a reordered menu needs new
 				// indexes here.
-				dh_1.SetItemValidity(4 /* pulsePFS*/, true);
-				dh_1.SetItemPrintability(4 /* pulsePFS*/, true);
+				context.SetItemValidity(4 /* pulsePFS*/, true);
+				context.SetItemPrintability(4 /* pulsePFS*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(4 /* pulsePFS*/, false);
-				dh_1.SetItemPrintability(4 /* pulsePFS*/, false);
+				context.SetItemValidity(4 /* pulsePFS*/, false);
+				context.SetItemPrintability(4 /* pulsePFS*/, false);
 			}
 
 			// Runs after every rule and not once at the end, so the result of each rule is checked
 			// on its own.
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 
@@ -59,28 +59,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Two operating-mode values both enable item 5. The nested test gives the
 						// same result as joining the conditions with "&&", and items 6 and 7 use
 						// that joined form.
-						if (((((U16DataObject)dh_3).Value == 32935) || (((U16DataObject)dh_3).Value == 1329)) )
+						if (((((U16DataObject)operatingMode).Value == 32935) || (((U16DataObject)operatingMode).Value == 1329)) )
 			{
 				// The availability test sits inside the mode test. An unavailable output therefore
 				// hides item 5 even when the mode matches.
-				if (((U8DataObject)dh_2).Value != 4)
+				if (((U8DataObject)fieldbusType).Value != 4)
 				{
-					dh_1.SetItemValidity(5 /* simulatedFrequencyPulseOutput*/, true);
-					dh_1.SetItemPrintability(5 /* simulatedFrequencyPulseOutput*/, true);
+					context.SetItemValidity(5 /* simulatedFrequencyPulseOutput*/, true);
+					context.SetItemPrintability(5 /* simulatedFrequencyPulseOutput*/, true);
 				}
 				else
 				{
-					dh_1.SetItemValidity(5 /* simulatedFrequencyPulseOutput*/, false);
-					dh_1.SetItemPrintability(5 /* simulatedFrequencyPulseOutput*/, false);
+					context.SetItemValidity(5 /* simulatedFrequencyPulseOutput*/, false);
+					context.SetItemPrintability(5 /* simulatedFrequencyPulseOutput*/, false);
 				}
 			}
 			else
 			{
-				dh_1.SetItemValidity(5 /* simulatedFrequencyPulseOutput*/, false);
-				dh_1.SetItemPrintability(5 /* simulatedFrequencyPulseOutput*/, false);
+				context.SetItemValidity(5 /* simulatedFrequencyPulseOutput*/, false);
+				context.SetItemPrintability(5 /* simulatedFrequencyPulseOutput*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 
@@ -88,35 +88,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 						// The value 33307 differs from the two values at 44 and from 33091 at 86,
 						// so items 5, 6 and 7 are never valid at the same time.
-						if ((((U16DataObject)dh_3).Value == 33307) && ((U8DataObject)dh_2).Value != 4)
+						if ((((U16DataObject)operatingMode).Value == 33307) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(6 /* simulatedFrequency*/, true);
-				dh_1.SetItemPrintability(6 /* simulatedFrequency*/, true);
+				context.SetItemValidity(6 /* simulatedFrequency*/, true);
+				context.SetItemPrintability(6 /* simulatedFrequency*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(6 /* simulatedFrequency*/, false);
-				dh_1.SetItemPrintability(6 /* simulatedFrequency*/, false);
+				context.SetItemValidity(6 /* simulatedFrequency*/, false);
+				context.SetItemPrintability(6 /* simulatedFrequency*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 
             Log.Debug(this, "Dependency:IsPFSOperatingModeState started to change menu item visibility from Offline_Application20_152192000_0_1");
 
-						if ((((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_2).Value != 4)
+						if ((((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(7 /* simulatedState*/, true);
-				dh_1.SetItemPrintability(7 /* simulatedState*/, true);
+				context.SetItemValidity(7 /* simulatedState*/, true);
+				context.SetItemPrintability(7 /* simulatedState*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(7 /* simulatedState*/, false);
-				dh_1.SetItemPrintability(7 /* simulatedState*/, false);
+				context.SetItemValidity(7 /* simulatedState*/, false);
+				context.SetItemPrintability(7 /* simulatedState*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 
@@ -125,18 +125,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Items 8 to 11 each need the same operating mode and availability as item
 						// 7, so none of them is ever valid while item 7 is hidden. Within that
 						// condition they differ only by state mode.
-						if ((((U16DataObject)dh_4).Value == 181) && (((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_2).Value != 4)
+						if ((((U16DataObject)stateMode).Value == 181) && (((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(8 /* stateSimulatedLimitCheck*/, true);
-				dh_1.SetItemPrintability(8 /* stateSimulatedLimitCheck*/, true);
+				context.SetItemValidity(8 /* stateSimulatedLimitCheck*/, true);
+				context.SetItemPrintability(8 /* stateSimulatedLimitCheck*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(8 /* stateSimulatedLimitCheck*/, false);
-				dh_1.SetItemPrintability(8 /* stateSimulatedLimitCheck*/, false);
+				context.SetItemValidity(8 /* stateSimulatedLimitCheck*/, false);
+				context.SetItemPrintability(8 /* stateSimulatedLimitCheck*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 
@@ -144,52 +144,52 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 						// The state-mode values for items 8 to 11 are 181, 180, 182 and 183. These
 						// are distinct, so at most one of those items is valid at a time.
-						if ((((U16DataObject)dh_4).Value == 180) && (((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_2).Value != 4)
+						if ((((U16DataObject)stateMode).Value == 180) && (((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(9 /* stateSimulatedMessage*/, true);
-				dh_1.SetItemPrintability(9 /* stateSimulatedMessage*/, true);
+				context.SetItemValidity(9 /* stateSimulatedMessage*/, true);
+				context.SetItemPrintability(9 /* stateSimulatedMessage*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(9 /* stateSimulatedMessage*/, false);
-				dh_1.SetItemPrintability(9 /* stateSimulatedMessage*/, false);
+				context.SetItemValidity(9 /* stateSimulatedMessage*/, false);
+				context.SetItemPrintability(9 /* stateSimulatedMessage*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 
             Log.Debug(this, "Dependency:IsStateModeDirectionCheck started to change menu item visibility from Offline_Application20_152192000_0_1");
 
-						if ((((U16DataObject)dh_4).Value == 182) && (((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_2).Value != 4)
+						if ((((U16DataObject)stateMode).Value == 182) && (((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(10 /* stateSimulatedFlowDirectionCheck*/, true);
-				dh_1.SetItemPrintability(10 /* stateSimulatedFlowDirectionCheck*/, true);
+				context.SetItemValidity(10 /* stateSimulatedFlowDirectionCheck*/, true);
+				context.SetItemPrintability(10 /* stateSimulatedFlowDirectionCheck*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(10 /* stateSimulatedFlowDirectionCheck*/, false);
-				dh_1.SetItemPrintability(10 /* stateSimulatedFlowDirectionCheck*/, false);
+				context.SetItemValidity(10 /* stateSimulatedFlowDirectionCheck*/, false);
+				context.SetItemPrintability(10 /* stateSimulatedFlowDirectionCheck*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 
             Log.Debug(this, "Dependency:IsStateModeStateValue started to change menu item visibility from Offline_Application20_152192000_0_1");
 
-						if ((((U16DataObject)dh_4).Value == 183) && (((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_2).Value != 4)
+						if ((((U16DataObject)stateMode).Value == 183) && (((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(11 /* stateSimulatedStateValue*/, true);
-				dh_1.SetItemPrintability(11 /* stateSimulatedStateValue*/, true);
+				context.SetItemValidity(11 /* stateSimulatedStateValue*/, true);
+				context.SetItemPrintability(11 /* stateSimulatedStateValue*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(11 /* stateSimulatedStateValue*/, false);
-				dh_1.SetItemPrintability(11 /* stateSimulatedStateValue*/, false);
+				context.SetItemValidity(11 /* stateSimulatedStateValue*/, false);
+				context.SetItemPrintability(11 /* stateSimulatedStateValue*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Application20");
 		}
@@ -203,40 +203,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
 			// The argument order is operating mode first, then PFSAvailable. This is the reverse
 			// of the Application20 layout.
-			EDDEnumerated16DataObject dh_2 = _arguments[0] as EDDEnumerated16DataObject; // OperatingMode
-			EDDEnumerated8DataObject dh_3 = _arguments[1] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
-			calcInfo.CheckArgument(dh_3);
+			EDDEnumerated16DataObject operatingMode = _arguments[0] as EDDEnumerated16DataObject; // OperatingMode
+			EDDEnumerated8DataObject fieldbusType = _arguments[1] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(operatingMode);
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsPFSOperatingModePulseOrPulseAuto started to change menu item visibility from Online_PulseOutput20_273740586_152192000_1");
 
 						// Same values as Application20 item 5. If the set of values changes,
 						// update every copy of this condition.
-						if (((((U16DataObject)dh_2).Value == 32935) || (((U16DataObject)dh_2).Value == 1329)) )
+						if (((((U16DataObject)operatingMode).Value == 32935) || (((U16DataObject)operatingMode).Value == 1329)) )
 			{
 				// Item 0 is shown only when the mode matches and the output is available. In every
 				// other case both flags are cleared.
-				if (((U8DataObject)dh_3).Value != 4)
+				if (((U8DataObject)fieldbusType).Value != 4)
 				{
-					dh_1.SetItemValidity(0 /* simulatedPulse*/, true);
-					dh_1.SetItemPrintability(0 /* simulatedPulse*/, true);
+					context.SetItemValidity(0 /* simulatedPulse*/, true);
+					context.SetItemPrintability(0 /* simulatedPulse*/, true);
 				}
 				else
 				{
-					dh_1.SetItemValidity(0 /* simulatedPulse*/, false);
-					dh_1.SetItemPrintability(0 /* simulatedPulse*/, false);
+					context.SetItemValidity(0 /* simulatedPulse*/, false);
+					context.SetItemPrintability(0 /* simulatedPulse*/, false);
 				}
 			}
 			else
 			{
-				dh_1.SetItemValidity(0 /* simulatedPulse*/, false);
-				dh_1.SetItemPrintability(0 /* simulatedPulse*/, false);
+				context.SetItemValidity(0 /* simulatedPulse*/, false);
+				context.SetItemPrintability(0 /* simulatedPulse*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu PulseOutput20");
 		}
@@ -249,34 +249,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
-			EDDEnumerated16DataObject dh_2 = _arguments[0] as EDDEnumerated16DataObject; // OperatingMode
-			EDDEnumerated8DataObject dh_3 = _arguments[1] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
-			calcInfo.CheckArgument(dh_3);
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDEnumerated16DataObject operatingMode = _arguments[0] as EDDEnumerated16DataObject; // OperatingMode
+			EDDEnumerated8DataObject fieldbusType = _arguments[1] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(operatingMode);
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsPFSOperatingModePulseOrPulseAuto started to change menu item visibility from Offline_PulseOutput20_273740586_152192000_1");
 
-						if (((((U16DataObject)dh_2).Value == 32935) || (((U16DataObject)dh_2).Value == 1329)) )
+						if (((((U16DataObject)operatingMode).Value == 32935) || (((U16DataObject)operatingMode).Value == 1329)) )
 			{
-				if (((U8DataObject)dh_3).Value != 4)
+				if (((U8DataObject)fieldbusType).Value != 4)
 				{
-					dh_1.SetItemValidity(0 /* simulatedPulse*/, true);
-					dh_1.SetItemPrintability(0 /* simulatedPulse*/, true);
+					context.SetItemValidity(0 /* simulatedPulse*/, true);
+					context.SetItemPrintability(0 /* simulatedPulse*/, true);
 				}
 				else
 				{
-					dh_1.SetItemValidity(0 /* simulatedPulse*/, false);
-					dh_1.SetItemPrintability(0 /* simulatedPulse*/, false);
+					context.SetItemValidity(0 /* simulatedPulse*/, false);
+					context.SetItemPrintability(0 /* simulatedPulse*/, false);
 				}
 			}
 			else
 			{
-				dh_1.SetItemValidity(0 /* simulatedPulse*/, false);
-				dh_1.SetItemPrintability(0 /* simulatedPulse*/, false);
+				context.SetItemValidity(0 /* simulatedPulse*/, false);
+				context.SetItemPrintability(0 /* simulatedPulse*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu PulseOutput20");
 		}
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
 		}
 	}
 
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
 		}
 	}
 
@@ -313,32 +313,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
 			// The argument order is state mode, operating mode, PFSAvailable. Swapping indexes
 			// would compare a value against the wrong constants.
-			EDDEnumerated16DataObject dh_2 = _arguments[0] as EDDEnumerated16DataObject; // StateMode
-			EDDEnumerated16DataObject dh_3 = _arguments[1] as EDDEnumerated16DataObject; // OperatingMode
-			EDDEnumerated8DataObject dh_4 = _arguments[2] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
-			calcInfo.CheckArgument(dh_3);
-			calcInfo.CheckArgument(dh_4);
+			EDDEnumerated16DataObject stateMode = _arguments[0] as EDDEnumerated16DataObject; // StateMode
+			EDDEnumerated16DataObject operatingMode = _arguments[1] as EDDEnumerated16DataObject; // OperatingMode
+			EDDEnumerated8DataObject fieldbusType = _arguments[2] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(stateMode);
+			calcInfo.CheckArgument(operatingMode);
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsStateModeDirectionCheck started to change menu item visibility from Online_StateOutputFlowDirectionCheck20_423584962_152192000_1");
 
 						// All three terms must hold. "&&" stops at the first false term, and the
 						// else branch then hides the item.
-						if ((((U16DataObject)dh_2).Value == 182) && (((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_4).Value != 4)
+						if ((((U16DataObject)stateMode).Value == 182) && (((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, true);
-				dh_1.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, true);
+				context.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, true);
+				context.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, false);
-				dh_1.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, false);
+				context.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, false);
+				context.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu StateOutputFlowDirectionCheck20");
 		}
@@ -351,28 +351,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
-			EDDEnumerated16DataObject dh_2 = _arguments[0] as EDDEnumerated16DataObject; // StateMode
-			EDDEnumerated16DataObject dh_3 = _arguments[1] as EDDEnumerated16DataObject; // OperatingMode
-			EDDEnumerated8DataObject dh_4 = _arguments[2] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
-			calcInfo.CheckArgument(dh_3);
-			calcInfo.CheckArgument(dh_4);
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDEnumerated16DataObject stateMode = _arguments[0] as EDDEnumerated16DataObject; // StateMode
+			EDDEnumerated16DataObject operatingMode = _arguments[1] as EDDEnumerated16DataObject; // OperatingMode
+			EDDEnumerated8DataObject fieldbusType = _arguments[2] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(stateMode);
+			calcInfo.CheckArgument(operatingMode);
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsStateModeDirectionCheck started to change menu item visibility from Offline_StateOutputFlowDirectionCheck20_423584962_152192000_1");
 
-						if ((((U16DataObject)dh_2).Value == 182) && (((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_4).Value != 4)
+						if ((((U16DataObject)stateMode).Value == 182) && (((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, true);
-				dh_1.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, true);
+				context.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, true);
+				context.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, false);
-				dh_1.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, false);
+				context.SetItemValidity(0 /* stateSimulatedFlowDirectionCheck*/, false);
+				context.SetItemPrintability(0 /* stateSimulatedFlowDirectionCheck*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu StateOutputFlowDirectionCheck20");
 		}
@@ -386,26 +386,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
-			EDDEnumerated8DataObject dh_2 = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDEnumerated8DataObject fieldbusType = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Online_Simulation20_604105700_212018_1");
 
     		// Same availability test as the other classes. Every simulation rule in this file
     		// shares this value of 4.
-    		if (((U8DataObject)dh_2).Value != 4)
+    		if (((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(1 /* pfsOutput*/, true);
-				dh_1.SetItemPrintability(1 /* pfsOutput*/, true);
+				context.SetItemValidity(1 /* pfsOutput*/, true);
+				context.SetItemPrintability(1 /* pfsOutput*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(1 /* pfsOutput*/, false);
-				dh_1.SetItemPrintability(1 /* pfsOutput*/, false);
+				context.SetItemValidity(1 /* pfsOutput*/, false);
+				context.SetItemPrintability(1 /* pfsOutput*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Simulation20");
 		}
@@ -418,24 +418,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
-			EDDEnumerated8DataObject dh_2 = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDEnumerated8DataObject fieldbusType = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Offline_Simulation20_604105700_212018_1");
 
-    		if (((U8DataObject)dh_2).Value != 4)
+    		if (((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(1 /* pfsOutput*/, true);
-				dh_1.SetItemPrintability(1 /* pfsOutput*/, true);
+				context.SetItemValidity(1 /* pfsOutput*/, true);
+				context.SetItemPrintability(1 /* pfsOutput*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(1 /* pfsOutput*/, false);
-				dh_1.SetItemPrintability(1 /* pfsOutput*/, false);
+				context.SetItemValidity(1 /* pfsOutput*/, false);
+				context.SetItemPrintability(1 /* pfsOutput*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Simulation20");
 		}
@@ -449,24 +449,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
-			EDDEnumerated8DataObject dh_2 = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDEnumerated8DataObject fieldbusType = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Online_PFSOutput20_691393660_152192000_1");
 
-    		if (((U8DataObject)dh_2).Value != 4)
+    		if (((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(0 /* pFSOutputSimulated*/, true);
-				dh_1.SetItemPrintability(0 /* pFSOutputSimulated*/, true);
+				context.SetItemValidity(0 /* pFSOutputSimulated*/, true);
+				context.SetItemPrintability(0 /* pFSOutputSimulated*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(0 /* pFSOutputSimulated*/, false);
-				dh_1.SetItemPrintability(0 /* pFSOutputSimulated*/, false);
+				context.SetItemValidity(0 /* pFSOutputSimulated*/, false);
+				context.SetItemPrintability(0 /* pFSOutputSimulated*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu PFSOutput20");
 		}
@@ -479,24 +479,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
-			EDDEnumerated8DataObject dh_2 = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDEnumerated8DataObject fieldbusType = _arguments[0] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Offline_PFSOutput20_691393660_152192000_1");
 
-    		if (((U8DataObject)dh_2).Value != 4)
+    		if (((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(0 /* pFSOutputSimulated*/, true);
-				dh_1.SetItemPrintability(0 /* pFSOutputSimulated*/, true);
+				context.SetItemValidity(0 /* pFSOutputSimulated*/, true);
+				context.SetItemPrintability(0 /* pFSOutputSimulated*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(0 /* pFSOutputSimulated*/, false);
-				dh_1.SetItemPrintability(0 /* pFSOutputSimulated*/, false);
+				context.SetItemValidity(0 /* pFSOutputSimulated*/, false);
+				context.SetItemPrintability(0 /* pFSOutputSimulated*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu PFSOutput20");
 		}
@@ -510,30 +510,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDMenuDataObject dh_1 = this.DataObject as EDDMenuDataObject; // MenuItems
-			EDDEnumerated16DataObject dh_2 = _arguments[0] as EDDEnumerated16DataObject; // StateMode
-			EDDEnumerated16DataObject dh_3 = _arguments[1] as EDDEnumerated16DataObject; // OperatingMode
-			EDDEnumerated8DataObject dh_4 = _arguments[2] as EDDEnumerated8DataObject; // PFSAvailable
-			calcInfo.CheckArgument(dh_2);
-			calcInfo.CheckArgument(dh_3);
-			calcInfo.CheckArgument(dh_4);
+			EDDMenuDataObject context = this.DataObject as EDDMenuDataObject; // MenuItems
+			EDDEnumerated16DataObject stateMode = _arguments[0] as EDDEnumerated16DataObject; // StateMode
+			EDDEnumerated16DataObject operatingMode = _arguments[1] as EDDEnumerated16DataObject; // OperatingMode
+			EDDEnumerated8DataObject fieldbusType = _arguments[2] as EDDEnumerated8DataObject; // PFSAvailable
+			calcInfo.CheckArgument(stateMode);
+			calcInfo.CheckArgument(operatingMode);
+			calcInfo.CheckArgument(fieldbusType);
 
             Log.Debug(this, "Dependency:IsStateModeMessage started to change menu item visibility from Online_StateOutputDiagnosticBehaviour20_765844352_152192000_1");
 
 						// If the state mode differs from 180, the item is hidden even when the
 						// output is available and in the matching operating mode.
-						if ((((U16DataObject)dh_2).Value == 180) && (((U16DataObject)dh_3).Value == 33091) && ((U8DataObject)dh_4).Value != 4)
+						if ((((U16DataObject)stateMode).Value == 180) && (((U16DataObject)operatingMode).Value == 33091) && ((U8DataObject)fieldbusType).Value != 4)
 			{
-				dh_1.SetItemValidity(0 /* stateSimulatedMessage*/, true);
-				dh_1.SetItemPrintability(0 /* stateSimulatedMessage*/, true);
+				context.SetItemValidity(0 /* stateSimulatedMessage*/, true);
+				context.SetItemPrintability(0 /* stateSimulatedMessage*/, true);
 			}
 			else
 			{
-				dh_1.SetItemValidity(0 /* stateSimulatedMessage*/, false);
-				dh_1.SetItemPrintability(0 /* stateSimulatedMessage*/, false);
+				context.SetItemValidity(0 /* stateSimulatedMessage*/, false);
+				context.SetItemPrintability(0 /* stateSimulatedMessage*/, false);
 			}
 
-			calcInfo.CheckAttribute(dh_1, "MenuItems");
+			calcInfo.CheckAttribute(context, "MenuItems");
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu StateOutputDiagnosticBehaviour20");
 		}

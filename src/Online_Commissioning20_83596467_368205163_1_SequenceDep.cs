@@ -76,10 +76,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public override void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button)
 		{
-			EDDEnumerated8DataObject PFSStatus = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
 			
 			Log.Debug(this,"Menu Item Visibility Dependencies of menu Commissioning20");
-			calcInfo.CheckArgument(PFSStatus);
+			calcInfo.CheckArgument(fieldbusTypeArg);
 			
 			#region Hide Buttons
 	        // When the status argument is not available, all three buttons are disabled and the
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		   	Log.Debug(this,"Dependency:IsPFSAvailable started to change menu item visibility from Online_Commissioning20_83596467_368205163_1");
 		   	// Status value 4 hides menu item 6; every other value shows it. The offline dependency
 		   	// below applies the same rule, so change both together.
-		   	if(PFSStatus.Value!= 4){//IsPFSAvailable is to be taken
+		   	if(fieldbusTypeArg.Value!= 4){//IsPFSAvailable is to be taken
 		   		SetItemValidity(6, true); //Making the item visible
 		   	}//END IF
 		   		else//IsPFSAvailable is not to be taken
@@ -548,13 +548,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			EDDMenuDataObject menu = this.DataObject as EDDMenuDataObject;
-			EDDEnumerated8DataObject PFSStatus = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
 			// The argument check comes before the status value is read. This method has no
 			// available check or early return of its own before that read.
-			calcInfo.CheckArgument(PFSStatus);
+			calcInfo.CheckArgument(fieldbusTypeArg);
 			
 			Log.Debug(this,"Dependency:IsPFSAvailable started to change menu item visibility from Offline_Commissioning20_83596467_368205163_1");
-		   	if(PFSStatus.Value!= 4){//IsPFSAvailable is to be taken
+		   	if(fieldbusTypeArg.Value!= 4){//IsPFSAvailable is to be taken
 		   		menu.SetItemValidity(6, true); //Making the item visible
 		   		menu.SetItemPrintability(6, true); //Making the item printable
 		   	}//END IF
