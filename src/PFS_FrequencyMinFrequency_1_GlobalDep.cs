@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Sets visibility, printability and device writability of the minimum frequency parameter from
-    /// the PV unit, both operating modes and the bit-enumerated operating mode word.
+    /// the fieldbus type, the input selector, the operating mode and the bit-enumerated locking state.
     /// </summary>
     public class PFS_FrequencyMinFrequency_1_GlobalDep : AttributeDependency
     {
@@ -28,20 +28,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			// Argument order is fixed by the dependency's argument list; a wrong index or type
 			// leaves the variable null after the "as" cast.
-			var PFS_PVUnit = _arguments[0] as EDDEnumerated8DataObject;
-			var PFS_OperatingMode = _arguments[1] as EDDEnumerated16DataObject;
-			var PFS_OperatingMode_1 = _arguments[2] as EDDEnumerated16DataObject;
-			var PFS_OperatingMode_1_BitEnumerated = _arguments[3] as EDDBitEnumerated16DataObject;
+			var fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
+			var inputSelectorArg = _arguments[1] as EDDEnumerated16DataObject;
+			var operatingModeArg = _arguments[2] as EDDEnumerated16DataObject;
+			var lockArg = _arguments[3] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
 
-            calcInfo.CheckArgument(PFS_OperatingMode);
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            calcInfo.CheckArgument(PFS_PVUnit);
+            calcInfo.CheckArgument(inputSelectorArg);
+            calcInfo.CheckArgument(operatingModeArg);
+            calcInfo.CheckArgument(fieldbusTypeArg);
 
-            // Shown only when the first mode is not 33004, the second mode equals 33307 and the PV
-            // unit is not 4; any other combination hides it.
-            if(PFS_OperatingMode.Value != 33004 && PFS_OperatingMode_1.Value == 33307 && PFS_PVUnit.Value != 4)
+            // Shown only when the input selector is not 33004, the operating mode equals 33307 and the fieldbus
+            // type is not 4; any other combination hides it.
+            if(inputSelectorArg.Value != 33004 && operatingModeArg.Value == 33307 && fieldbusTypeArg.Value != 4)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -56,12 +56,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckAttribute(dataObject, "Validity");
 			Log.Debug(this, "Parameter: PFS_FrequencyMinFrequency_1 start WriteProtection Dependency");
 			
-			calcInfo.CheckArgument(PFS_OperatingMode_1_BitEnumerated);
+			calcInfo.CheckArgument(lockArg);
 			
 
-			// Bit 512 set in the mode word blocks device writes; the check needs the whole mask
+			// Bit 512 set in the locking state blocks device writes; the check needs the whole mask
 			// equal to 512, so other set bits do not matter.
-			if((PFS_OperatingMode_1_BitEnumerated.Value & 512) != 512)
+			if((lockArg.Value & 512) != 512)
 			{
 				dataObject.IsDeviceWritable = true;
 			}

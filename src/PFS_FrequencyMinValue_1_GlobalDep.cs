@@ -21,7 +21,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Derives unit and value range of the minimum value from the operating mode, then applies the
+    /// Derives unit and value range of the minimum value from the input selector, then applies the
     /// same visibility and write-protection rules as the minimum frequency parameter.
     /// </summary>
     public class PFS_FrequencyMinValue_1_GlobalDep : AttributeDependency
@@ -32,20 +32,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			// Eight arguments are read by position; the unit arguments are checked only in the
 			// mode branches that use them, so the other branches do not register them.
-			var PFS_FrequencyMinFrequencyUnit = _arguments[0] as EDDEnumerated16DataObject;
-			var PFS_PVUnit = _arguments[1] as EDDEnumerated8DataObject;
-			var PFS_OperatingMode = _arguments[2] as EDDEnumerated16DataObject;
-			var PFS_FrequencyUnit = _arguments[3] as EDDEnumerated16DataObject;
-			var PFS_OperatingMode_1 = _arguments[4] as EDDEnumerated16DataObject;
-			var PFS_OperatingMode_1_BitEnumerated = _arguments[5] as EDDBitEnumerated16DataObject;
-			var PFS_FrequencyRangeUnit = _arguments[6] as EDDEnumerated16DataObject;
-			var PFS_FrequencyPressureUnit = _arguments[7] as EDDEnumerated16DataObject;
+			var densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+			var fieldbusTypeArg = _arguments[1] as EDDEnumerated8DataObject;
+			var inputSelectorArg = _arguments[2] as EDDEnumerated16DataObject;
+			var massFlowUnitArg = _arguments[3] as EDDEnumerated16DataObject;
+			var operatingModeArg = _arguments[4] as EDDEnumerated16DataObject;
+			var lockArg = _arguments[5] as EDDBitEnumerated16DataObject;
+			var temperatureUnitArg = _arguments[6] as EDDEnumerated16DataObject;
+			var volumeFlowUnitArg = _arguments[7] as EDDEnumerated16DataObject;
 			
-			calcInfo.CheckArgument(PFS_OperatingMode);
+			calcInfo.CheckArgument(inputSelectorArg);
 			
-			// An operating mode with no case leaves unit and range unchanged from the previous
+			// An input selector value with no case leaves unit and range unchanged from the previous
 			// calculation, yet they are still reported below.
-			switch(PFS_OperatingMode.Value)
+			switch(inputSelectorArg.Value)
 			{
 				case 1117:
 				{
@@ -85,17 +85,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 				case 32961:
 				{
-					calcInfo.CheckArgument(PFS_FrequencyUnit);
-					// The unit text follows the currently selected item of the frequency unit
+					calcInfo.CheckArgument(massFlowUnitArg);
+					// The unit text follows the currently selected item of the mass flow unit
 					// enumeration; a null item keeps the previous unit and only logs an error.
-					EnumListItem item = PFS_FrequencyUnit.GetCurrentItem();
+					EnumListItem item = massFlowUnitArg.GetCurrentItem();
 					if (item != null) 
 					{
 						dataObject.Unit = item.Description;
 					}
 					else
 					{
-						Log.Error(this, "Current item is null! DataObject: " + PFS_FrequencyUnit.Tag);
+						Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
 					}
 					// This mode allows negative values, unlike the other unit-following mode
 					// 32850, which starts at 0.
@@ -106,15 +106,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 				case 33122:
 				{
-					calcInfo.CheckArgument(PFS_FrequencyPressureUnit);
-					EnumListItem item = PFS_FrequencyPressureUnit.GetCurrentItem();
+					calcInfo.CheckArgument(volumeFlowUnitArg);
+					EnumListItem item = volumeFlowUnitArg.GetCurrentItem();
 					if (item != null) 
 					{
 						dataObject.Unit = item.Description;
 					}
 					else
 					{
-						Log.Error(this, "Current item is null! DataObject: " + PFS_FrequencyPressureUnit.Tag);
+						Log.Error(this, "Current item is null! DataObject: " + volumeFlowUnitArg.Tag);
 					}
 					dataObject.Min = -1.4E+21F;
 					dataObject.Max = 1.4E+21F;
@@ -123,15 +123,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 				case 32850:
 				{
-					calcInfo.CheckArgument(PFS_FrequencyMinFrequencyUnit);
-					EnumListItem item = PFS_FrequencyMinFrequencyUnit.GetCurrentItem();
+					calcInfo.CheckArgument(densityUnitArg);
+					EnumListItem item = densityUnitArg.GetCurrentItem();
 					if (item != null) 
 					{
 						dataObject.Unit = item.Description;
 					}
 					else
 					{
-						Log.Error(this, "Current item is null! DataObject: " + PFS_FrequencyMinFrequencyUnit.Tag);
+						Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
 					}
 					dataObject.Min = 0.0F;
 					dataObject.Max = 1.4E+21F;
@@ -164,21 +164,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 				case 33101:
 				{
-					// Unit and range both follow the range unit enumeration.
-					calcInfo.CheckArgument(PFS_FrequencyRangeUnit);
-					EnumListItem item = PFS_FrequencyRangeUnit.GetCurrentItem();
+					// Unit and range both follow the temperature unit enumeration.
+					calcInfo.CheckArgument(temperatureUnitArg);
+					EnumListItem item = temperatureUnitArg.GetCurrentItem();
 					if (item != null) 
 					{
 						dataObject.Unit = item.Description;
 					}
 					else
 					{
-						Log.Error(this, "Current item is null! DataObject: " + PFS_FrequencyRangeUnit.Tag);
+						Log.Error(this, "Current item is null! DataObject: " + temperatureUnitArg.Tag);
 					}
 					// The four limits describe one span in different scales, e.g. -273.15 to
 					// 99726.85 is 0 to 100000 shifted by 273.15, and -459.67 to 179540.31 is 0 to
 					// 180000 shifted by 459.67. An unlisted unit keeps the old range.
-					switch(PFS_FrequencyRangeUnit.Value)
+					switch(temperatureUnitArg.Value)
 					{
 						case 1001:
 						{
@@ -229,14 +229,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
             Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
             
-            // Checked again here so this argument is registered even when the operating mode
+            // Checked again here so this argument is registered even when the input selector
             // switch took a branch that did not use it.
-            calcInfo.CheckArgument(PFS_OperatingMode);
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            calcInfo.CheckArgument(PFS_PVUnit);
+            calcInfo.CheckArgument(inputSelectorArg);
+            calcInfo.CheckArgument(operatingModeArg);
+            calcInfo.CheckArgument(fieldbusTypeArg);
 			
             // Same condition as the minimum frequency parameter; keep both in step.
-            if (PFS_OperatingMode.Value != 33004 && PFS_OperatingMode_1.Value == 33307 && PFS_PVUnit.Value != 4)
+            if (inputSelectorArg.Value != 33004 && operatingModeArg.Value == 33307 && fieldbusTypeArg.Value != 4)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -249,11 +249,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckAttribute(dataObject, "Validity");
 			Log.Debug(this, "Parameter: PFS_FrequencyMinValue_1 start WriteProtection Dependency");
 			
-			calcInfo.CheckArgument(PFS_OperatingMode_1_BitEnumerated);
+			calcInfo.CheckArgument(lockArg);
 			
 
 			// A set bit 512 blocks device writes, as in the other frequency parameters.
-			if((PFS_OperatingMode_1_BitEnumerated.Value & 512) != 512)
+			if((lockArg.Value & 512) != 512)
 			{
 				dataObject.IsDeviceWritable = true;
 			}

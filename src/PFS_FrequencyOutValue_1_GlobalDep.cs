@@ -25,18 +25,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             var dataObject = DataObject as EDDFloatDataObject;
 
-			var PFS_FrequencyFhxDevSpecUnit = _arguments[0] as EDDEnumerated8DataObject;
+			var fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
 			// The frequency operating mode here is the same argument named PFS_OperatingMode_1 in
 			// other rules.
-			var PFS_FrequencyOperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
+			var operatingModeArg = _arguments[1] as EDDEnumerated16DataObject;
 			
             Log.Debug(this, "IsVisible Dependency: IsPFSOperatingModeFrequency");
             
-			calcInfo.CheckArgument(PFS_FrequencyOperatingMode_1);
-            calcInfo.CheckArgument(PFS_FrequencyFhxDevSpecUnit);
-            // Shown when the mode equals 33307 and the PV unit is not 4. Unlike the minimum
+			calcInfo.CheckArgument(operatingModeArg);
+            calcInfo.CheckArgument(fieldbusTypeArg);
+            // Shown when the mode equals 33307 and the fieldbus type is not 4. Unlike the minimum
             // parameters, the first operating mode is not checked.
-            if (PFS_FrequencyOperatingMode_1.Value == 33307 && PFS_FrequencyFhxDevSpecUnit.Value != 4)
+            if (operatingModeArg.Value == 33307 && fieldbusTypeArg.Value != 4)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;

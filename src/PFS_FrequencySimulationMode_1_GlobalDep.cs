@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Applies the frequency output visibility rule to the simulation mode and locks it when bit
-    /// 512 of the mode word is set.
+    /// 512 of the locking state is set.
     /// </summary>
     public class PFS_FrequencySimulationMode_1_GlobalDep : AttributeDependency
     {
@@ -26,17 +26,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             var dataObject = DataObject as EDDEnumerated16DataObject;
 
-			var PFS_FrequencyFhxDevSpecUnit = _arguments[0] as EDDEnumerated8DataObject;
-			var PFS_FrequencyOperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
-			var PFS_OperatingMode_1_BitEnumerated = _arguments[2] as EDDBitEnumerated16DataObject;
+			var fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
+			var operatingModeArg = _arguments[1] as EDDEnumerated16DataObject;
+			var lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
 			
             Log.Debug(this, "IsVisible Dependency: IsPFSOperatingModeFrequency");
             
-            calcInfo.CheckArgument(PFS_FrequencyOperatingMode_1);
-            calcInfo.CheckArgument(PFS_FrequencyFhxDevSpecUnit);
-            // Shown when the mode equals 33307 and the PV unit is not 4, the same condition as the
+            calcInfo.CheckArgument(operatingModeArg);
+            calcInfo.CheckArgument(fieldbusTypeArg);
+            // Shown when the mode equals 33307 and the fieldbus type is not 4, the same condition as the
             // output value.
-            if (PFS_FrequencyOperatingMode_1.Value == 33307 && PFS_FrequencyFhxDevSpecUnit.Value != 4)
+            if (operatingModeArg.Value == 33307 && fieldbusTypeArg.Value != 4)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -50,11 +50,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
 			Log.Debug(this, "Parameter: PFS_FrequencySimulationMode_1 start WriteProtection Dependency");
 			
-			calcInfo.CheckArgument(PFS_OperatingMode_1_BitEnumerated);
+			calcInfo.CheckArgument(lockArg);
 			
 
 			// A set bit 512 makes the parameter read-only on the device regardless of visibility.
-			if((PFS_OperatingMode_1_BitEnumerated.Value & 512) != 512)
+			if((lockArg.Value & 512) != 512)
 			{
 				dataObject.IsDeviceWritable = true;
 			}

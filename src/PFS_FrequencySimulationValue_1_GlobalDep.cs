@@ -26,21 +26,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             var dataObject = DataObject as EDDFloatDataObject;
 
-			var PFS_FrequencyFhxDevSpecUnit = _arguments[0] as EDDEnumerated8DataObject;
+			var fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
 			// Indices 1 and 2 are read out of order: the simulation mode is index 1 and the
 			// frequency operating mode is index 2.
-			var PFS_FrequencyOperatingMode_1 = _arguments[2] as EDDEnumerated16DataObject;
-			var PFS_OperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
-			var PFS_OperatingMode_1_BitEnumerated = _arguments[3] as EDDBitEnumerated16DataObject;
+			var operatingModeArg = _arguments[2] as EDDEnumerated16DataObject;
+			var simulationModeArg = _arguments[1] as EDDEnumerated16DataObject;
+			var lockArg = _arguments[3] as EDDBitEnumerated16DataObject;
 			
             Log.Debug(this, "IsVisible Dependency: IsSimulationFrequencyOn");
             
-			calcInfo.CheckArgument(PFS_OperatingMode_1);
-            calcInfo.CheckArgument(PFS_FrequencyOperatingMode_1);
-            calcInfo.CheckArgument(PFS_FrequencyFhxDevSpecUnit);
+			calcInfo.CheckArgument(simulationModeArg);
+            calcInfo.CheckArgument(operatingModeArg);
+            calcInfo.CheckArgument(fieldbusTypeArg);
             // Needs simulation mode 33006 on top of the output value condition, so the field is
             // hidden whenever simulation is not selected.
-            if (PFS_OperatingMode_1.Value == 33006 && PFS_FrequencyOperatingMode_1.Value == 33307 && PFS_FrequencyFhxDevSpecUnit.Value != 4)
+            if (simulationModeArg.Value == 33006 && operatingModeArg.Value == 33307 && fieldbusTypeArg.Value != 4)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -53,11 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckAttribute(dataObject, "Validity");
 			Log.Debug(this, "Parameter: PFS_FrequencySimulationValue_1 start WriteProtection Dependency");
 			
-			calcInfo.CheckArgument(PFS_OperatingMode_1_BitEnumerated);
+			calcInfo.CheckArgument(lockArg);
 			
 
 			// Writability ignores visibility, so a hidden value can still be flagged writable.
-			if((PFS_OperatingMode_1_BitEnumerated.Value & 512) != 512)
+			if((lockArg.Value & 512) != 512)
 			{
 				dataObject.IsDeviceWritable = true;
 			}

@@ -17,8 +17,8 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// The operating mode itself is hidden only when the PV unit equals 4, which also hides every
-    /// frequency parameter above that tests the same unit.
+    /// The operating mode itself is hidden only when the fieldbus type equals 4, which also hides every
+    /// frequency parameter above that tests the same type.
     /// </summary>
     public class PFS_OperatingMode_1_GlobalDep : AttributeDependency
     {
@@ -26,17 +26,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             var dataObject = DataObject as EDDEnumerated16DataObject;
 
-			var PFS_PVUnit = _arguments[0] as EDDEnumerated8DataObject;
-			var PFS_OperatingMode_1_BitEnumerated = _arguments[1] as EDDBitEnumerated16DataObject;
+			var fieldbusTypeArg = _arguments[0] as EDDEnumerated8DataObject;
+			var lockArg = _arguments[1] as EDDBitEnumerated16DataObject;
 			
 
             Log.Debug(this, "IsVisible Dependency: IsPFSAvailable");
 			
             
-            calcInfo.CheckArgument(PFS_PVUnit);
+            calcInfo.CheckArgument(fieldbusTypeArg);
             // Unlike the dependent parameters, no mode value is tested here, so this rule cannot
             // hide the mode on account of its own selection.
-            if(PFS_PVUnit.Value != 4)
+            if(fieldbusTypeArg.Value != 4)
             {
                 dataObject.IsVisible = true;
                 dataObject.IsPrintable = true;
@@ -50,11 +50,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
 			Log.Debug(this, "Parameter: PFS_OperatingMode_1 start WriteProtection Dependency");
 			
-			calcInfo.CheckArgument(PFS_OperatingMode_1_BitEnumerated);
+			calcInfo.CheckArgument(lockArg);
 			
 
 			// The mode is locked by bit 512 of the same word that locks the frequency parameters.
-			if((PFS_OperatingMode_1_BitEnumerated.Value & 512) != 512)
+			if((lockArg.Value & 512) != 512)
 			{
 				dataObject.IsDeviceWritable = true;
 			}

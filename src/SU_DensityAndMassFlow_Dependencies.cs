@@ -22,14 +22,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject SU_MassFlow_1_S3 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject lockArg = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "Parameter: SU_MassFlow_1 start WriteProtection Dependency");
             //In CoDIA 3 muss überprüft werden, ob das DataObject gültig ist, sonst würde CoDIA eine Nullpointerexception erzeugen. 
-            calcInfo.CheckArgument(SU_MassFlow_1_S3);
+            calcInfo.CheckArgument(lockArg);
             // Bit 512 (0x200) of the status word is the write-protection flag; when it is clear
             // the mass-flow parameter is writable, when set it is read-only.
-            if ((SU_MassFlow_1_S3.Value & 512) != 512)
+            if ((lockArg.Value & 512) != 512)
             {
 
                 dataObject.IsDeviceWritable = true;

@@ -12,17 +12,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-			EDDBitEnumerated16DataObject argument_Device_Status_2_WP = _arguments[0] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
 			
 			Log.Debug(this, "Parameter: SU_Temperature_1 start WriteProtection Dependency");
 			
 			// Runs before the null cast result is dereferenced, so the argument is checked before
 			// its Value is read.
-			calcInfo.CheckArgument(argument_Device_Status_2_WP);
+			calcInfo.CheckArgument(lockArg);
 			
 			// Bit mask 512 is bit 9 of the status word; the parameter is device-writable only
 			// while that bit is clear.
-			if ((argument_Device_Status_2_WP.Value & 512) != 512) {
+			if ((lockArg.Value & 512) != 512) {
 				dataObject.IsDeviceWritable = true;
 			}
 			else {

@@ -31,110 +31,110 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             public override void DoCalculate(CalcInfo calcInfo)
             {
-                EDDFloatDataObject paramSrouceDO = DataObject as EDDFloatDataObject;
-                EDDEnumerated16DataObject paramSrouceArg0 = _arguments[0] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject paramSrouceArg1 = _arguments[1] as EDDEnumerated16DataObject;
-                EDDBitEnumerated16DataObject paramSrouceArg2 = _arguments[2] as EDDBitEnumerated16DataObject;
-                EDDEnumerated16DataObject paramSrouceArg3 = _arguments[3] as EDDEnumerated16DataObject;
+                EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+                EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+                EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+                EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
                             
-                if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                if (!calcInfo.IsParameterOnline(dataObject))
                 {
-                    paramSrouceDO.IsDeviceWritable = false;
+                    dataObject.IsDeviceWritable = false;
                 }
 
-                calcInfo.CheckArgument(paramSrouceArg3);
+                calcInfo.CheckArgument(inputSelectorArg);
 
-                UInt16 _variable;
-                _variable = paramSrouceArg3.Value;
+                UInt16 inputSelectorValue;
+                inputSelectorValue = inputSelectorArg.Value;
 
                     // Only the first two cases take the unit from an argument. The other two use
                     // fixed units and ranges, and a value matching no case changes nothing.
-                    switch (_variable)
+                    switch (inputSelectorValue)
                     {
                         case 32850:
-                            calcInfo.CheckArgument(paramSrouceArg0);
-                            EnumListItem _typeSrouceVarGroupOrArray03;
-                            _typeSrouceVarGroupOrArray03 = paramSrouceArg0.GetCurrentItem();
-                            if (_typeSrouceVarGroupOrArray03 != null)
+                            calcInfo.CheckArgument(densityUnitArg);
+                            EnumListItem densityUnitItem;
+                            densityUnitItem = densityUnitArg.GetCurrentItem();
+                            if (densityUnitItem != null)
                             {
-                                paramSrouceDO.Unit = _typeSrouceVarGroupOrArray03.Description;
+                                dataObject.Unit = densityUnitItem.Description;
                             }
                             else
                             {
-                                Log.Error(this, "Current item is null! DataObject: " + paramSrouceArg0.Tag);
+                                Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
                             }
                             // The range is set even when no current item was found, so a null item
                             // leaves a stale unit beside a new range.
-                            paramSrouceDO.Min = 0;
-                            paramSrouceDO.Max = (float)1.4E+21;
+                            dataObject.Min = 0;
+                            dataObject.Max = (float)1.4E+21;
                             break;
 
                         case 32961:
-                            calcInfo.CheckArgument(paramSrouceArg1);
-                            EnumListItem _typeSrouceVarGroupOrArray04;
-                            _typeSrouceVarGroupOrArray04 = paramSrouceArg1.GetCurrentItem();
-                            if (_typeSrouceVarGroupOrArray04 != null)
+                            calcInfo.CheckArgument(massFlowUnitArg);
+                            EnumListItem massFlowUnitItem;
+                            massFlowUnitItem = massFlowUnitArg.GetCurrentItem();
+                            if (massFlowUnitItem != null)
                             {
-                                paramSrouceDO.Unit = _typeSrouceVarGroupOrArray04.Description;
+                                dataObject.Unit = massFlowUnitItem.Description;
                             }
                             else
                             {
-                                Log.Error(this, "Current item is null! DataObject: " + paramSrouceArg1.Tag);
+                                Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
                             }
-                            paramSrouceDO.Min = (float)-1.4E+21;
-                            paramSrouceDO.Max = (float)1.4E+21;
+                            dataObject.Min = (float)-1.4E+21;
+                            dataObject.Max = (float)1.4E+21;
                             break;
 
                         // A hysteresis is a temperature difference, so it gets a fixed difference
                         // unit and a non-negative range rather than absolute-temperature limits.
                         case 33101: // Celsius
-                            paramSrouceDO.Unit = new LocalizedString ("DeviceModelResources", "DifferenceCelsius_°C", "74c6a469-a693-9a80-8651-4d6459765f88", "°C", "UNIT");
-                            paramSrouceDO.Min = 0;
-                            paramSrouceDO.Max = 100000;
+                            dataObject.Unit = new LocalizedString ("DeviceModelResources", "DifferenceCelsius_°C", "74c6a469-a693-9a80-8651-4d6459765f88", "°C", "UNIT");
+                            dataObject.Min = 0;
+                            dataObject.Max = 100000;
                             break;
 
                         case 33436:
-                            paramSrouceDO.Unit = new LocalizedString("DeviceModelResources", "kiloGram_kg", "bfeaa469-a693-9a80-8651-4d6459765f88", "kg", "UNIT");
-                            paramSrouceDO.Min = (float)-3.4E+38;
-                            paramSrouceDO.Max = (float)3.4E+38;
+                            dataObject.Unit = new LocalizedString("DeviceModelResources", "kiloGram_kg", "bfeaa469-a693-9a80-8651-4d6459765f88", "kg", "UNIT");
+                            dataObject.Min = (float)-3.4E+38;
+                            dataObject.Max = (float)3.4E+38;
                             break;
                     }
 
                 // These three attributes are reported as changed on every run, whichever branch
                 // ran.
-                calcInfo.CheckAttribute(paramSrouceDO, "Unit");
-                calcInfo.CheckAttribute(paramSrouceDO, "Range");
-                calcInfo.CheckAttribute(paramSrouceDO, "Default");
+                calcInfo.CheckAttribute(dataObject, "Unit");
+                calcInfo.CheckAttribute(dataObject, "Range");
+                calcInfo.CheckAttribute(dataObject, "Default");
                 
                 
                 Log.Debug(this, "Parameter: SWSIG_PrimaryHysteresis_1 start WriteProtection Dependency");
-                calcInfo.CheckArgument(paramSrouceArg2);
+                calcInfo.CheckArgument(lockArg);
      
 
 
                  // Protection bit 512 overrides everything. When it is clear, the parameter is
                  // writable only while online; the offline check near the top is repeated here
                  // with the same outcome.
-                 if ((paramSrouceArg2.Value & 512)!= 512)
+                 if ((lockArg.Value & 512)!= 512)
                  {
-                     if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                     if (!calcInfo.IsParameterOnline(dataObject))
                      {
-                         paramSrouceDO.IsDeviceWritable = false;
+                         dataObject.IsDeviceWritable = false;
                      }
                      else
                      {
-                         paramSrouceDO.IsDeviceWritable = true;
+                         dataObject.IsDeviceWritable = true;
                      }
                  }
                  else
                  {
-                     paramSrouceDO.IsDeviceWritable = false;
+                     dataObject.IsDeviceWritable = false;
                  }
 
 
                     // Handling must be signalled after writability is decided so the user
                     // interface picks up read-only state.
-                    calcInfo.CheckAttribute(paramSrouceDO, "Handling");
+                    calcInfo.CheckAttribute(dataObject, "Handling");
                 
                 
             }

@@ -52,16 +52,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Decides only whether this 8-bit enumerated parameter may be written, from its online state
-    /// and the write-lock bit of the single handling argument.
+    /// and the write-lock bit of the single lock argument.
     /// </summary>
     public class SWSIG_PrimaryLogic_3_GlobalDep: global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             EDDDataObjects.EDDEnumerated8DataObject self = this.DataObject as EDDDataObjects.EDDEnumerated8DataObject;
-            // The handling argument must sit at index 0. A different type becomes null through
+            // The lock argument must sit at index 0. A different type becomes null through
             // "as" and fails at CheckArgument or at the bit test.
-            EDDDataObjects.EDDBitEnumerated16DataObject handlingRefArg = _arguments[0] as EDDDataObjects.EDDBitEnumerated16DataObject;
+            EDDDataObjects.EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDDataObjects.EDDBitEnumerated16DataObject;
 
             // Offline means never writable. The lock block below repeats this check and must stay
             // consistent with it.
@@ -74,11 +74,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // set IsDeviceWritable Attribute
 
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_PrimaryLogic_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(handlingRefArg);
+            calcInfo.CheckArgument(lockArg);
 
             // Bit 0x0200 set means write-locked, so the parameter becomes read-only even when
             // online. Writable requires the bit clear and the parameter online.
-            if (((handlingRefArg.Value & 0x0200) != 0x0200))
+            if (((lockArg.Value & 0x0200) != 0x0200))
             {
                 if (!(calcInfo.IsParameterOnline(self)))
                 {

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated8DataObject dependentParameter = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject crModeArg = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
             // Update online update status
             if (!(calcInfo.IsParameterOnline(dependentParameter)))
             {
@@ -34,8 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             
             Log.Debug(this, "Parameter: SWSIG_PrimaryLogic_4 start WriteProtection Dependency");
-            calcInfo.CheckArgument(crModeArg);
-            if ((crModeArg.Value & 512) != 512)
+            calcInfo.CheckArgument(lockArg);
+            if ((lockArg.Value & 512) != 512)
             {
                 if (!(calcInfo.IsParameterOnline(dependentParameter)))
                 {

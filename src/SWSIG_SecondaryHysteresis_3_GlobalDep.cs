@@ -22,12 +22,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <param name="calcInfo">CalcInfo class, don't inherit or implement it</param>
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            // Argument order must match registration: features at index 2, selector at index 3.
+            // Argument order must match registration: lock at index 2, selector at index 3.
             EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject argumentValueFF_SIMULATION_ACTIVE = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argumentValueFF_SIMULATION_VALUE = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject argumentFeatures = _arguments[2] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject argumentv = _arguments[3] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
             
             //Check is parameter is writable by device
             if (!calcInfo.IsParameterOnline(dataObject))
@@ -39,22 +39,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #region JUMP
             
             //Check if argument is read
-            calcInfo.CheckArgument(argumentv);
+            calcInfo.CheckArgument(inputSelectorArg);
             
             //Store value
-            ushort staev = argumentv.Value;
+            ushort inputSelectorValue = inputSelectorArg.Value;
             // The selector chooses the unit source and the limits. An unlisted value leaves Unit,
             // Min and Max unchanged.
-            switch(staev)
+            switch(inputSelectorValue)
             {
                 #region Case_0_32850
                 case (ushort)0x8052:
                 {
                     //Check if argument is read
-                    calcInfo.CheckArgument(argumentValueFF_SIMULATION_ACTIVE);
+                    calcInfo.CheckArgument(densityUnitArg);
 
                     //Get text item from numeric value list
-                    EnumListItem unitItem = argumentValueFF_SIMULATION_ACTIVE.GetCurrentItem();
+                    EnumListItem unitItem = densityUnitArg.GetCurrentItem();
                     if (unitItem != null)
                     {
                         dataObject.Unit = unitItem.Description;
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         // A missing current item keeps the old unit but still applies the range
                         // below.
-                        Log.Error(this, "Current item is null! DataObject: " + argumentValueFF_SIMULATION_ACTIVE.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
                     }
                     dataObject.Min = 0.0f;
                     // The hysteresis is non-negative under this selector. Only 0x80C1 allows
@@ -76,17 +76,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case (ushort)0x80C1:
                 {
                     //Check if argument is read
-                    calcInfo.CheckArgument(argumentValueFF_SIMULATION_VALUE);
+                    calcInfo.CheckArgument(massFlowUnitArg);
 
                     //Get text item from numeric value list
-                    EnumListItem unitItem = argumentValueFF_SIMULATION_VALUE.GetCurrentItem();
+                    EnumListItem unitItem = massFlowUnitArg.GetCurrentItem();
                     if (unitItem != null)
                     {
                         dataObject.Unit = unitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argumentValueFF_SIMULATION_VALUE.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
                     }
                     dataObject.Min = -1.4E+21f;
                     dataObject.Max = 1.4E+21f;
@@ -136,10 +136,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Parameter: SWSIG_SecondaryHysteresis_3 start WriteProtection Dependency");
 
             //Check if argument is read
-            calcInfo.CheckArgument(argumentFeatures);
+            calcInfo.CheckArgument(lockArg);
 
             //Check write-protect bit
-            if ((argumentFeatures.Value & 0x200) != 0x200)
+            if ((lockArg.Value & 0x200) != 0x200)
             {
                 //Check is parameter is writable by device
                 if (!calcInfo.IsParameterOnline(dataObject))

@@ -28,45 +28,45 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             public override void DoCalculate(CalcInfo calcInfo)
             {
-                EDDEnumerated8DataObject paramSrouceDO = DataObject as EDDEnumerated8DataObject;
-                EDDBitEnumerated16DataObject paramSrouceArg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+                EDDEnumerated8DataObject dataObject = DataObject as EDDEnumerated8DataObject;
+                EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
                             
                 // Offline parameters are made read-only before the protection argument is even
                 // checked.
-                if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                if (!calcInfo.IsParameterOnline(dataObject))
                 {
-                    paramSrouceDO.IsDeviceWritable = false;
+                    dataObject.IsDeviceWritable = false;
                 }
 
                 
                 
                 Log.Debug(this, "Parameter: SWSIG_SecondaryLogic_1 start WriteProtection Dependency");
-                calcInfo.CheckArgument(paramSrouceArg0);
+                calcInfo.CheckArgument(lockArg);
                     
 
 
 
                  // Writable only when bit 512 is clear and the parameter is online; a set bit
                  // always means read-only.
-                 if ((paramSrouceArg0.Value & 512)!= 512)
+                 if ((lockArg.Value & 512)!= 512)
                  {
-                     if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                     if (!calcInfo.IsParameterOnline(dataObject))
                      {
-                         paramSrouceDO.IsDeviceWritable = false;
+                         dataObject.IsDeviceWritable = false;
                      }
                      else
                      {
-                         paramSrouceDO.IsDeviceWritable = true;
+                         dataObject.IsDeviceWritable = true;
                      }
                  }
                  else
                  {
-                     paramSrouceDO.IsDeviceWritable = false;
+                     dataObject.IsDeviceWritable = false;
                  }
 
 
                     // Reports the handling change so the read-only state becomes visible.
-                    calcInfo.CheckAttribute(paramSrouceDO, "Handling");
+                    calcInfo.CheckAttribute(dataObject, "Handling");
                 
             }
             

@@ -29,45 +29,45 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             public override void DoCalculate(CalcInfo calcInfo)
             {
-                EDDEnumerated8DataObject paramSrouceDO = DataObject as EDDEnumerated8DataObject;
-                EDDBitEnumerated16DataObject paramSrouceArg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+                EDDEnumerated8DataObject dataObject = DataObject as EDDEnumerated8DataObject;
+                EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
                             
                 // An offline parameter is read-only regardless of the protection bits.
-                if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                if (!calcInfo.IsParameterOnline(dataObject))
                 {
-                    paramSrouceDO.IsDeviceWritable = false;
+                    dataObject.IsDeviceWritable = false;
                 }
 
                 
                 
                 Log.Debug(this, "Parameter: SWSIG_SecondaryMode_1 start WriteProtection Dependency");
-                calcInfo.CheckArgument(paramSrouceArg0);
+                calcInfo.CheckArgument(lockArg);
     
 
 
 
                  // Bit 512 set forces read-only; clear, writability mirrors whether the parameter
                  // is online.
-                 if ((paramSrouceArg0.Value & 512)!= 512)
+                 if ((lockArg.Value & 512)!= 512)
                  {
-                     if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                     if (!calcInfo.IsParameterOnline(dataObject))
                      {
-                         paramSrouceDO.IsDeviceWritable = false;
+                         dataObject.IsDeviceWritable = false;
                      }
                      else
                      {
-                         paramSrouceDO.IsDeviceWritable = true;
+                         dataObject.IsDeviceWritable = true;
                      }
                  }
                  else
                  {
-                     paramSrouceDO.IsDeviceWritable = false;
+                     dataObject.IsDeviceWritable = false;
                  }
 
 
                     // Handling is flagged after the final IsDeviceWritable assignment so the new
                     // state is published.
-                    calcInfo.CheckAttribute(paramSrouceDO, "Handling");
+                    calcInfo.CheckAttribute(dataObject, "Handling");
                 
                 
             }

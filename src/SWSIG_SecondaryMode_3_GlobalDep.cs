@@ -22,10 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <param name="calcInfo">CalcInfo class, don't inherit or implement it</param>
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            // Only the features argument is used, so _arguments[0] must be the bit-enumerated
-            // features object.
+            // Only the lock argument is used, so _arguments[0] must be the bit-enumerated
+            // locking state object.
             EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject argumentFeatures = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockArg = _arguments[0] as EDDBitEnumerated16DataObject;
             
             //Check is parameter is writable by device
             if (!calcInfo.IsParameterOnline(dataObject))
@@ -39,10 +39,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Parameter: SWSIG_SecondaryMode_3 start WriteProtection Dependency");
 
             //Check if argument is read
-            calcInfo.CheckArgument(argumentFeatures);
+            calcInfo.CheckArgument(lockArg);
 
             //Check write-protect bit
-            if ((argumentFeatures.Value & 0x200) != 0x200)
+            if ((lockArg.Value & 0x200) != 0x200)
             {
                 //Check is parameter is writable by device
                 if (!calcInfo.IsParameterOnline(dataObject))

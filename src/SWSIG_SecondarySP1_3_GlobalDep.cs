@@ -61,11 +61,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDDataObjects.EDDFloatDataObject self = this.DataObject as EDDDataObjects.EDDFloatDataObject;
             // Each argument is read with "as", so a wrong type or order yields null and only fails
             // at the first use of that argument.
-            EDDDataObjects.EDDEnumerated16DataObject unitRefArg = _arguments[0] as EDDDataObjects.EDDEnumerated16DataObject;
-            EDDDataObjects.EDDEnumerated16DataObject unitRefLExtArg = _arguments[1] as EDDDataObjects.EDDEnumerated16DataObject;
-            EDDDataObjects.EDDBitEnumerated16DataObject handlingRefArg = _arguments[2] as EDDDataObjects.EDDBitEnumerated16DataObject;
-            EDDDataObjects.EDDEnumerated16DataObject rangeUnitEnumRefArg = _arguments[3] as EDDDataObjects.EDDEnumerated16DataObject;
-            EDDDataObjects.EDDEnumerated16DataObject rangeUnitEnumRefLExtArg = _arguments[4] as EDDDataObjects.EDDEnumerated16DataObject;
+            EDDDataObjects.EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDDataObjects.EDDEnumerated16DataObject;
+            EDDDataObjects.EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDDataObjects.EDDEnumerated16DataObject;
+            EDDDataObjects.EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDDataObjects.EDDBitEnumerated16DataObject;
+            EDDDataObjects.EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDDataObjects.EDDEnumerated16DataObject;
+            EDDDataObjects.EDDEnumerated16DataObject temperatureUnitArg = _arguments[4] as EDDDataObjects.EDDEnumerated16DataObject;
 
             // An offline parameter is never writable, whatever the write-lock bit says.
             if (!(calcInfo.IsParameterOnline(self)))
@@ -75,18 +75,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // For Parameter: SWSIG_SecondarySP1_3 Parameter: SWSIG_SecondarySP1_3
             // set unit
-            calcInfo.CheckArgument(rangeUnitEnumRefArg);
+            calcInfo.CheckArgument(inputSelectorArg);
             // The range-unit enumeration selects which argument supplies the unit text and which
             // fixed range applies.
-            ushort rangeUnitEnumRefValue = rangeUnitEnumRefArg.Value;
-            switch (rangeUnitEnumRefValue)
+            ushort inputSelectorValue = inputSelectorArg.Value;
+            switch (inputSelectorValue)
             {
                 // With this selector the unit text comes from argument 0 and the range starts at
                 // zero, so negative values are rejected.
                 case 32850:
                 {
-                    calcInfo.CheckArgument(unitRefArg);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = unitRefArg.GetCurrentItem();
+                    calcInfo.CheckArgument(densityUnitArg);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = densityUnitArg.GetCurrentItem();
                     if (currentItem != null)
                     {
                         self.Unit = currentItem.Description;
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         // A missing current item only logs an error and leaves the previous Unit
                         // in place, but Min and Max are still set below.
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + unitRefArg.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
                     }
                     self.Min = 0F;
                     self.Max = 1.4E+21F;
@@ -105,15 +105,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // symmetric around zero.
                 case 32961:
                 {
-                    calcInfo.CheckArgument(unitRefLExtArg);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = unitRefLExtArg.GetCurrentItem();
+                    calcInfo.CheckArgument(massFlowUnitArg);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = massFlowUnitArg.GetCurrentItem();
                     if (currentItem != null)
                     {
                         self.Unit = currentItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + unitRefLExtArg.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
                     }
                     self.Min = -1.4E+21F;
                     self.Max = 1.4E+21F;
@@ -123,20 +123,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // is checked only on this path.
                 case 33101:
                 {
-                    calcInfo.CheckArgument(rangeUnitEnumRefLExtArg);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = rangeUnitEnumRefLExtArg.GetCurrentItem();
+                    calcInfo.CheckArgument(temperatureUnitArg);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = temperatureUnitArg.GetCurrentItem();
                     if (currentItem != null)
                     {
                         self.Unit = currentItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + rangeUnitEnumRefLExtArg.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnitArg.Tag);
                     }
                     // Each pair below keeps the same span of 100000 in its own scale, for example
                     // -273.15 + 100000 = 99726.85. A value not listed leaves Min and Max as they
                     // were.
-                    switch (rangeUnitEnumRefLExtArg.Value)
+                    switch (temperatureUnitArg.Value)
                     {
                         case 1001:
                         {
@@ -189,11 +189,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // set IsDeviceWritable Attribute
 
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SWSIG_SecondarySP1_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(handlingRefArg);
+            calcInfo.CheckArgument(lockArg);
 
-            // Bit 0x0200 of the handling argument acts as the write lock. When it is set the
+            // Bit 0x0200 of the lock argument acts as the write lock. When it is set the
             // parameter is read-only, online or not.
-            if (((handlingRefArg.Value & 0x0200) != 0x0200))
+            if (((lockArg.Value & 0x0200) != 0x0200))
             {
                 if (!(calcInfo.IsParameterOnline(self)))
                 {

@@ -31,130 +31,130 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             public override void DoCalculate(CalcInfo calcInfo)
             {
-                EDDFloatDataObject paramSrouceDO = DataObject as EDDFloatDataObject;
-                EDDEnumerated16DataObject paramSrouceArg0 = _arguments[0] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject paramSrouceArg1 = _arguments[1] as EDDEnumerated16DataObject;
-                EDDBitEnumerated16DataObject paramSrouceArg2 = _arguments[2] as EDDBitEnumerated16DataObject;
-                EDDEnumerated16DataObject paramSrouceArg3 = _arguments[3] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject paramSrouceArg4 = _arguments[4] as EDDEnumerated16DataObject;
+                EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+                EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+                EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+                EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
                             
-                if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                if (!calcInfo.IsParameterOnline(dataObject))
                 {
-                    paramSrouceDO.IsDeviceWritable = false;
+                    dataObject.IsDeviceWritable = false;
                 }
 
                 // The selector is registered before it is read so a later change to it re-runs
                 // this calculation.
-                calcInfo.CheckArgument(paramSrouceArg3);
+                calcInfo.CheckArgument(inputSelectorArg);
 
-                UInt16 _variable;
-                _variable = paramSrouceArg3.Value;
+                UInt16 switchValue;
+                switchValue = inputSelectorArg.Value;
 
                     // The selector value picks which argument supplies the unit; a value matching
                     // no case leaves unit and range as they were.
-                    switch (_variable)
+                    switch (switchValue)
                     {
                         // Unit comes from the current item of the first enum argument, and the
                         // range runs from zero up to 1.4E+21.
                         case 32850:
-                            calcInfo.CheckArgument(paramSrouceArg0);
-                            EnumListItem _typeSrouceVarGroupOrArray03;
-                            _typeSrouceVarGroupOrArray03 = paramSrouceArg0.GetCurrentItem();
-                            if (_typeSrouceVarGroupOrArray03 != null)
+                            calcInfo.CheckArgument(densityUnitArg);
+                            EnumListItem densityUnitItem;
+                            densityUnitItem = densityUnitArg.GetCurrentItem();
+                            if (densityUnitItem != null)
                             {
-                                paramSrouceDO.Unit = _typeSrouceVarGroupOrArray03.Description;
+                                dataObject.Unit = densityUnitItem.Description;
                             }
                             else
                             {
                                 // With no current item the unit keeps its previous value, but the
                                 // range is still set below.
-                                Log.Error(this, "Current item is null! DataObject: " + paramSrouceArg0.Tag);
+                                Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
                             }
-                            paramSrouceDO.Min = 0;
-                            paramSrouceDO.Max = (float)1.4E+21;
+                            dataObject.Min = 0;
+                            dataObject.Max = (float)1.4E+21;
                             break;
 
                         // Same as the case above, but from the second enum argument and with a
                         // range symmetric about zero.
                         case 32961:
-                            calcInfo.CheckArgument(paramSrouceArg1);
-                            EnumListItem _typeSrouceVarGroupOrArray04;
-                            _typeSrouceVarGroupOrArray04 = paramSrouceArg1.GetCurrentItem();
-                            if (_typeSrouceVarGroupOrArray04 != null)
+                            calcInfo.CheckArgument(massFlowUnitArg);
+                            EnumListItem massFlowUnitItem;
+                            massFlowUnitItem = massFlowUnitArg.GetCurrentItem();
+                            if (massFlowUnitItem != null)
                             {
-                                paramSrouceDO.Unit = _typeSrouceVarGroupOrArray04.Description;
+                                dataObject.Unit = massFlowUnitItem.Description;
                             }
                             else
                             {
-                                Log.Error(this, "Current item is null! DataObject: " + paramSrouceArg1.Tag);
+                                Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
                             }
-                            paramSrouceDO.Min = (float)-1.4E+21;
-                            paramSrouceDO.Max = (float)1.4E+21;
+                            dataObject.Min = (float)-1.4E+21;
+                            dataObject.Max = (float)1.4E+21;
                             break;
 
                         // Here the fifth argument gives both the unit text and, by its own value,
                         // the range.
                         case 33101:
-                            calcInfo.CheckArgument(paramSrouceArg4);
-                            EnumListItem _typeSrouceVarGroupOrArray05;
-                            _typeSrouceVarGroupOrArray05 = paramSrouceArg4.GetCurrentItem();
-                            if (_typeSrouceVarGroupOrArray05 != null)
+                            calcInfo.CheckArgument(temperatureUnitArg);
+                            EnumListItem temperatureUnitItem;
+                            temperatureUnitItem = temperatureUnitArg.GetCurrentItem();
+                            if (temperatureUnitItem != null)
                             {
-                                paramSrouceDO.Unit = _typeSrouceVarGroupOrArray05.Description;
+                                dataObject.Unit = temperatureUnitItem.Description;
                             }
                             else
                             {
-                                Log.Error(this, "Current item is null! DataObject: " + paramSrouceArg4.Tag);
+                                Log.Error(this, "Current item is null! DataObject: " + temperatureUnitArg.Tag);
                             }
                             // The selector variable is reused for the inner switch; the outer
                             // value is not needed after this point.
-                            _variable = paramSrouceArg4.Value;
+                            switchValue = temperatureUnitArg.Value;
 
                             // Each range spans the same width from its lower end. For example,
                             // -273.15 to 99726.85 is 100000 wide, and -459.67 to 179540.31 is
                             // 180000 wide. A unit value outside these four leaves the range
                             // unchanged.
-                            switch (_variable)
+                            switch (switchValue)
                             {
                                 case 1001:
-                                    paramSrouceDO.Min = (float)-273.15;
-                                    paramSrouceDO.Max = (float)99726.85;
+                                    dataObject.Min = (float)-273.15;
+                                    dataObject.Max = (float)99726.85;
                                     break;
 
                                 case 1002:
-                                    paramSrouceDO.Min = (float)-459.67;
-                                    paramSrouceDO.Max = (float)179540.31;
+                                    dataObject.Min = (float)-459.67;
+                                    dataObject.Max = (float)179540.31;
                                     break;
 
                                 case 1000:
-                                    paramSrouceDO.Min = 0;
-                                    paramSrouceDO.Max = 100000;
+                                    dataObject.Min = 0;
+                                    dataObject.Max = 100000;
                                     break;
 
                                 case 1003:
-                                    paramSrouceDO.Min = 0;
-                                    paramSrouceDO.Max = (float)179999.98;
+                                    dataObject.Min = 0;
+                                    dataObject.Max = (float)179999.98;
                                     break;
                             }
                             break;
 
                         case 33436:
-                            paramSrouceDO.Unit = new LocalizedString("DeviceModelResources", "kiloGram_kg", "61758c93-a673-764d-731d-3966500a282b", "kg", "UNIT");
+                            dataObject.Unit = new LocalizedString("DeviceModelResources", "kiloGram_kg", "61758c93-a673-764d-731d-3966500a282b", "kg", "UNIT");
                             // The bounds sit near the limits of a single-precision float, so in
                             // effect no range restriction applies.
-                            paramSrouceDO.Min = (float)-3.4E+38;
-                            paramSrouceDO.Max = (float)3.4E+38;
+                            dataObject.Min = (float)-3.4E+38;
+                            dataObject.Max = (float)3.4E+38;
                         break;
                     }
 
                 // Unit, Range and Default are flagged as changed after the switch so consumers
                 // refresh them even when no case matched.
-                calcInfo.CheckAttribute(paramSrouceDO, "Unit");
-                calcInfo.CheckAttribute(paramSrouceDO, "Range");
-                calcInfo.CheckAttribute(paramSrouceDO, "Default");
+                calcInfo.CheckAttribute(dataObject, "Unit");
+                calcInfo.CheckAttribute(dataObject, "Range");
+                calcInfo.CheckAttribute(dataObject, "Default");
                                 
                 Log.Debug(this, "Parameter: SWSIG_SecondarySP2_1 start WriteProtection Dependency");
-                calcInfo.CheckArgument(paramSrouceArg2);
+                calcInfo.CheckArgument(lockArg);
                     
 
 
@@ -162,26 +162,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                  // Bit 512 of the write-protection argument set means protected: the parameter is
                  // then never writable, whatever the online state. When clear, writability follows
                  // the online state alone.
-                 if ((paramSrouceArg2.Value & 512)!= 512)
+                 if ((lockArg.Value & 512)!= 512)
                  {
-                     if (!calcInfo.IsParameterOnline(paramSrouceDO))
+                     if (!calcInfo.IsParameterOnline(dataObject))
                      {
-                         paramSrouceDO.IsDeviceWritable = false;
+                         dataObject.IsDeviceWritable = false;
                      }
                      else
                      {
-                         paramSrouceDO.IsDeviceWritable = true;
+                         dataObject.IsDeviceWritable = true;
                      }
                  }
                  else
                  {
-                     paramSrouceDO.IsDeviceWritable = false;
+                     dataObject.IsDeviceWritable = false;
                  }
 
 
                     // Handling is flagged last, after IsDeviceWritable has reached its final
                     // value.
-                    calcInfo.CheckAttribute(paramSrouceDO, "Handling");
+                    calcInfo.CheckAttribute(dataObject, "Handling");
                 
                 
             }

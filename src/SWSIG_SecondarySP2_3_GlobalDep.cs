@@ -24,13 +24,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // The `as` casts yield null instead of throwing on a type mismatch, so the argument
             // order in _arguments must match the order the dependency was registered with:
-            // features at index 2, selector at 3, range list at 4.
+            // lock at index 2, selector at 3, range list at 4.
             EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject argumentValueFF_SIMULATION_ACTIVE = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argumentValueFF_SIMULATION_VALUE = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject argumentFeatures = _arguments[2] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject argumentv = _arguments[3] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argumentv_ListItem = _arguments[4] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject densityUnitArg = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject massFlowUnitArg = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockArg = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject inputSelectorArg = _arguments[3] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject temperatureUnitArg = _arguments[4] as EDDEnumerated16DataObject;
             
             //Check is parameter is writable by device
             if (!calcInfo.IsParameterOnline(dataObject))
@@ -43,22 +43,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #region JUMP
             
             //Check if argument is read
-            calcInfo.CheckArgument(argumentv);
+            calcInfo.CheckArgument(inputSelectorArg);
             
             //Store value
-            ushort staev = argumentv.Value;
+            ushort inputSelectorValue = inputSelectorArg.Value;
             // The selector value picks which argument supplies the unit and which fixed range
             // applies. An unknown value leaves Unit, Min and Max as they were.
-            switch(staev)
+            switch(inputSelectorValue)
             {
                 #region Case_0_32850
                 case (ushort)0x8052:
                 {
                     //Check if argument is read
-                    calcInfo.CheckArgument(argumentValueFF_SIMULATION_ACTIVE);
+                    calcInfo.CheckArgument(densityUnitArg);
 
                     //Get text item from numeric value list
-                    EnumListItem unitItem = argumentValueFF_SIMULATION_ACTIVE.GetCurrentItem();
+                    EnumListItem unitItem = densityUnitArg.GetCurrentItem();
                     if (unitItem != null)
                     {
                         // The unit text is taken from the selected list entry's description, so it
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         // With no current item, the unit keeps its previous value, but the range
                         // below is still applied.
-                        Log.Error(this, "Current item is null! DataObject: " + argumentValueFF_SIMULATION_ACTIVE.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + densityUnitArg.Tag);
                     }
                     dataObject.Min = 0.0f;
                     // The range here is non-negative. Only the 0x80C1 case below allows the same
@@ -82,17 +82,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case (ushort)0x80C1:
                 {
                     //Check if argument is read
-                    calcInfo.CheckArgument(argumentValueFF_SIMULATION_VALUE);
+                    calcInfo.CheckArgument(massFlowUnitArg);
 
                     //Get text item from numeric value list
-                    EnumListItem unitItem = argumentValueFF_SIMULATION_VALUE.GetCurrentItem();
+                    EnumListItem unitItem = massFlowUnitArg.GetCurrentItem();
                     if (unitItem != null)
                     {
                         dataObject.Unit = unitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argumentValueFF_SIMULATION_VALUE.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + massFlowUnitArg.Tag);
                     }
                     dataObject.Min = -1.4E+21f;
                     dataObject.Max = 1.4E+21f;
@@ -105,20 +105,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case (ushort)0x814D:
                 {
                     //Check if argument is read
-                    calcInfo.CheckArgument(argumentv_ListItem);
+                    calcInfo.CheckArgument(temperatureUnitArg);
 
                     //Get text item from numeric value list
-                    EnumListItem unitItem = argumentv_ListItem.GetCurrentItem();
+                    EnumListItem unitItem = temperatureUnitArg.GetCurrentItem();
                     if (unitItem != null)
                     {
                         dataObject.Unit = unitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argumentv_ListItem.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + temperatureUnitArg.Tag);
                     }
                     //Switch Case for every Range
-                    switch (argumentv_ListItem.Value)
+                    switch (temperatureUnitArg.Value)
                     {
                         #region Case_0_1001
                         // Each inner case pairs a lower limit with an upper limit that sits the
@@ -201,10 +201,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Parameter: SWSIG_SecondarySP2_3 start WriteProtection Dependency");
 
             //Check if argument is read
-            calcInfo.CheckArgument(argumentFeatures);
+            calcInfo.CheckArgument(lockArg);
 
             //Check write-protect bit
-            if ((argumentFeatures.Value & 0x200) != 0x200)
+            if ((lockArg.Value & 0x200) != 0x200)
             {
                 //Check is parameter is writable by device
                 if (!calcInfo.IsParameterOnline(dataObject))
