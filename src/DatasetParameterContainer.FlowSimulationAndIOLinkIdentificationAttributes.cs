@@ -337,8 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         /// <summary>
         /// Vendor name string. Its DependencyAttribute has no source parameters, unlike the
-        /// writable tags, so STD_LockingState_1 is not among its inputs. It is the only entry here
-        /// whose access levels pair OPERATOR with AUTHORIZED_USER rather than SERVICE.
+        /// writable tags, so STD_LockingState_1 is not among its inputs.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] IOL_VendorName_1_Attrs()
         {
@@ -354,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DependencyAttribute(typeof(IOL_VendorName_1_GlobalDep)),
 				new ConstantLabelAttribute("DeviceModelResources","VendorName","d2bb7f87-838c-636c-6654-60566a85778c","Vendor name","no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "VendorName_TT","a6c4e3dd-8851-7b69-7270-4d707657959b","Displays the manufacturer.","no description available"),
-				new UserLevelAttribute(UserLevel.OPERATOR, UserLevel.AUTHORIZED_USER)
+				new UserLevelAttribute(UserLevel.OPERATOR, UserLevel.PRODUCTION)
 			};
         }
 

@@ -299,7 +299,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] PFS_FrequencyInputSelector_1_Attrs()
 		{
-			// Changing the selection requests a refresh of PFS_FrequencyMaxValue_1. The default
+			// Changing the selection requests a refresh of PFS_FrequencyMinValue_1 and
+			// PFS_FrequencyMaxValue_1. The default
 			// 0x80ec must remain in frequencyinputselector_enum16_list, or EDDEnumValidationRule
 			// rejects it.
 			return new DataObjectDecoratorAttributeBase[] {
@@ -314,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(PFS_FrequencyInputSelector_1_GlobalDep),
 					"STD_FieldbusType_1", "PFS_OperatingMode_1", "STD_LockingState_1"),
-				new RefreshParametersAttribute("PFS_FrequencyMaxValue_1"),
+				new RefreshParametersAttribute("PFS_FrequencyMinValue_1", "PFS_FrequencyMaxValue_1"),
 				new DatasetAffinityAttribute(1,DatasetParameterContainer._String_UpDownloadDatasetParameter),
 				/* LONG LABEL */ 
 				new ConstantLabelAttribute("DeviceModelResources","AssignFrequencyOutput","39392c42-1e83-8668-57b7-9dc0d2de2006","Assign frequency output", /* SHORT DESCRIPTION */"Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),

@@ -29,6 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             switch (selector)
             {
                 case 1117:
+                case 1443:
                 case 1054:
                     dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "abe7d403-f6d0-d9fb-068b-df7fe3b81187", " ", "UNIT");
                     dataObject.Min = -3.0E+38F;
